@@ -4,12 +4,10 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
 using System.Windows.Forms;
-using System.Speech.Synthesis;
 using System.Drawing;
 using Microsoft.VisualBasic;
 using System.Threading.Tasks;
 using CheckConnection;
-using System.Diagnostics.Eventing.Reader;
 
 namespace ColorCombo
 {
@@ -617,6 +615,12 @@ namespace ColorCombo
     }
 
 
+
+    private void speechWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+    {
+      objSpeech.Speak(Speak_Text, SpeechLib.SpeechVoiceSpeakFlags.SVSFIsXML);
+      objSpeech.WaitUntilDone(System.Threading.Timeout.Infinite);
+    }
 
     /// <summary>
     /// Runs once per second. It refreshes the moon and the alert state every tick, checks

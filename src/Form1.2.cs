@@ -6,8 +6,6 @@ using System.Media;
 using System.Reflection;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using System.Speech.Recognition;
-using System.Speech.Synthesis;
 using System.Timers;
 using System.Windows.Forms;
 
@@ -145,7 +143,7 @@ namespace ColorCombo
                 this.label10.Visible = false;
                 this.label14.Visible = false;
                 // With the power labels hidden, label8 is repositioned using the group box width.
-                this.MoveLabel(this.label8, this.groupBox1.Width);
+                MoveLabel(this.label8, this.groupBox1.Width);
             }
             MySettings.showPower = this.powerSaverOptionsToolStripMenuItem.Checked;
         }

@@ -10,7 +10,6 @@ namespace ColorCombo
     using System.Net.NetworkInformation;
     using System.Runtime.CompilerServices;
     using System.Security.Permissions;
-    using System.Speech.Synthesis;
     using System.Threading.Tasks;
     using System.Windows.Forms;
 
@@ -24,6 +23,7 @@ namespace ColorCombo
         {
             Console.WriteLine("Background Functions");
             timer3.Enabled = false;
+            if (!MySettings.NewInstall) backgroundFunctions();
             // If an msiexec process has a main window titled "Weather Center", the app exits, so
             // it is not running while that window is up.
             foreach (Process process in Process.GetProcesses())
@@ -142,6 +142,11 @@ namespace ColorCombo
                 GetWeatherData();
             }
             timer3.Enabled = true;
+        }
+
+        private void CheckForUpdate()
+        {
+            new Updater().CheckForUpdates(Application.ProductName, Application.ProductVersion);
         }
 
         /// <summary>
@@ -463,30 +468,31 @@ namespace ColorCombo
             }
             if (lct.TimeOfDay >= DateTime.Parse(lblSunSet.Text).TimeOfDay || lct.TimeOfDay <= DateTime.Parse(lblSunRise.Text).TimeOfDay)
             {
+                mTimeIs = 1;
                 await SetMoon();
             }
             if (mTimeIs == 1)
             {
                 if (lblMoon.Text == "N/A")
                 {
-                    PicMoon.Image = Image.FromFile(curDir + "\\images\\moon NA.png");
+                    PicMoon.Image = function.imgCode(curDir + "\\images\\", "moon NA.png");
                 }
                 if (lblMoon.Text != "N/A")
                 {
-                    PicMoon.Image = Image.FromFile(curDir + "\\images\\moon " + lblMoon.Text + ".jpg");
+                    PicMoon.Image = function.imgCode(curDir + "\\images\\", "moon " + lblMoon.Text + ".jpg");
                 }
                 lblMoon.Text = lblMoon.Text;
             }
             if (mTimeIs == 0)
             {
-                PicMoon.Image = Image.FromFile(myIconSetPath + "32.png");
+                PicMoon.Image = function.imgCode(myIconSetPath, "32.png");
                 lblMoon.Text = lblMoon.Text;
                 label11.Text = TimeOfDay(lct.Hour);
             }
             // Today's day length minus the stored one. With 12:05 stored and 12:03 today, the
             // difference is 00:02:00.
             Mt = DateTime.Parse(lblSunSet.Text).TimeOfDay.Subtract(DateTime.Parse(lblSunRise.Text).TimeOfDay);
-            TimeSpan savedDayLength = DateTime.Parse(MySettings.SunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.SunRise).TimeOfDay);
+            TimeSpan savedDayLength = DateTime.Parse(MySettings.sunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.sunRise).TimeOfDay);
             TimeSpan lightDifference = savedDayLength.Subtract(Mt);
             lblLightDiff.Text = lightDifference.ToString();
             // The sign decides the wording. Stripping every '0' and ':' turns "00:02:00" into "2",
@@ -540,7 +546,7 @@ namespace ColorCombo
             {
                 label21.Text = nh1.ToString() + " Hrs. " + nm1.ToString() + " Min.";
             }
-            Mt = DateTime.Parse(MySettings.SunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.SunRise).TimeOfDay);
+            Mt = DateTime.Parse(MySettings.sunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.sunRise).TimeOfDay);
             nh1 = Mt.Hours;
             nm1 = Mt.Minutes;
             label26.Text = nh1.ToString() + " Hrs. " + nm1.ToString() + " Mins.";

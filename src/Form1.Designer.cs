@@ -7,6 +7,17 @@ namespace ColorCombo
 {
 	public partial class Form1 : Form
 	{
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
@@ -1980,7 +1991,6 @@ namespace ColorCombo
 			//
 			this.speechWorker.WorkerSupportsCancellation = true;
 			this.speechWorker.DoWork += this.speechWorker_DoWork;
-			this.speechWorker.RunWorkerCompleted += this.speechWorker_RunWorkerCompleted;
 			//
 			//timer3
 			//
@@ -2034,7 +2044,6 @@ namespace ColorCombo
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Weather Center";
 			this.WindowState = FormWindowState.Minimized;
-			this.Activated += this.Form1_Activated;
 			this.FormClosing += this.Form1_FormClosing;
 			this.Load += this.Form1_Load;
 			this.Shown += this.Form1_Shown;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
 using SpeechLib;
-using System.Speech;
 using CheckConnection;
 using Microsoft.VisualBasic;
 
@@ -17,7 +16,7 @@ namespace ColorCombo
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.PowerStatus power = System.Windows.Forms.SystemInformation.PowerStatus;
+		private System.Windows.Forms.PowerStatus power = PowerSupply.Status;
 
 		private CheckConnection.isConnected IC = new CheckConnection.isConnected();
 		private String dataSave = System.Environment.ExpandEnvironmentVariables("%temp%") + "\\WeatherdataC.xml";
@@ -35,6 +34,59 @@ namespace ColorCombo
 		private SpVoice objSpeech = new SpVoice();
 		private bool powerSave = true;
 		private String tmpPath = Environment.ExpandEnvironmentVariables("%temp%");
+		private DataSet ds;
+		private String myXMLfile;
+		private bool _error;
+		private bool systemShutdown;
+		private bool celsius;
+		private String windsp;
+		private int temp;
+		private String tmp;
+		private String tm;
+		private String lab;
+		private String mmID;
+		private int index;
+		private int ab;
+		private int xy;
+		private String xTemp;
+		private bool NewAlert;
+		private int warningico;
+		private int warnSound;
+		private bool mute;
+		private bool speakNow;
+		private bool speakNow1;
+		private bool showhide;
+		private String Speak_Text;
+		private String ampm;
+		private int _cnt;
+		private DateTime _time;
+		private int _myHour;
+		private int _myMin;
+		private int _mySec;
+		private bool Xclicked;
+		private int lbl8_X;
+		private int lbl8_Y;
+		private String myOffice;
+		private String myRegion;
+		private String myIconSetPath;
+		private int mTimeIs;
+		private TimeSpan Mt;
+		private TimeSpan ts;
+		private DateTime lct;
+		private DateTime cnvt1;
+		private int nh1;
+		private int nm1;
+		private bool belowZero;
+		private bool aboveHunderd;
+		private String myNumber;
+		private String ts2;
+		private String tmpstr;
+		private Font myFont;
+		private Bitmap bitmap;
+		private Brush brush;
+		private Graphics graphics;
+		private IntPtr hIcon;
+		private Icon icon;
 
 		public Form1()
 		{
@@ -357,21 +409,21 @@ namespace ColorCombo
 			// Locality
 			if (ds.Tables[0].Rows.Count == 0)
 			{
-				label10.Text = MySettings.myCounty + ", " + MySettings.State;
+				lblAQcity.Text = MySettings.myCounty + ", " + MySettings.myState;
 			}
 			else
 			{
-				label10.Text = ds.Tables[0].Rows[0]["dnam"] + ", " + ds.Tables[0].Rows[0]["icon"];
+				lblAQcity.Text = ds.Tables[0].Rows[0]["dnam"] + ", " + ds.Tables[0].Rows[0]["icon"];
 			} //icon is really the state
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label29.Text = "- -";
+				lblFeelsLike.Text = "- -";
 			}
 			else
 			{
 				if (fahrenheight)
 				{
-					label29.Text = ds.Tables[3].Rows[0]["flik"] + "°F";
+					lblFeelsLike.Text = ds.Tables[3].Rows[0]["flik"] + "°F";
 				}
 				if (celsius)
 				{
@@ -381,25 +433,25 @@ namespace ColorCombo
 					// 43/1.8 = 23.89, shown as 24°C. The feed values are always read as
 					// Fahrenheit.
 					temp = Convert.ToInt32((temp - 32)/1.8f);
-					label29.Text = Convert.ToString(temp) + "°C";
+					lblFeelsLike.Text = Convert.ToString(temp) + "°C";
 				}
 			} //flik = Real Feel Temperature
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				pop.SetTextToLabel("- -\ncloudy\nWind Speed 0 Direction None", pictureBox5);
-				label8.Text = "- -";
+				pop.SetTextToLabel("- -\ncloudy\nWind Speed 0 Direction None", PicCondition);
+				lblCurrentTmp.Text = "- -";
 			}
 			else
 			{
 				if (fahrenheight)
 				{
-					label8.Text = ds.Tables[3].Rows[0]["tmp"] + "°F";
+					lblCurrentTmp.Text = ds.Tables[3].Rows[0]["tmp"] + "°F";
 				}
 				if (celsius)
 				{
 					temp = Convert.ToInt32(ds.Tables[3].Rows[0]["tmp"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label8.Text = Convert.ToString(temp) + "°C";
+					lblCurrentTmp.Text = Convert.ToString(temp) + "°C";
 				}
 				//
 				//  Weather Report Popup
@@ -415,7 +467,7 @@ namespace ColorCombo
 							 "Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°F" + "\n" + 
 							 "Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles" + "\n" +
 	 						String.Format("Sunrise {0}, Sunset {1}", 
-							MySettings.sunRise, MySettings.sunSet),pictureBox5);
+							MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
 				if (celsius)
 				{
@@ -428,51 +480,32 @@ namespace ColorCombo
 							 "Barometer " + bm.Substring(0, 5) + " hPa" + "\n" +
 							 "Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°C" + "\n" + 
 							 "Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles" + "\n" +
-							String.Format("Sunrise {0}, Sunset {1}", MySettings.sunRise, MySettings.sunSet),pictureBox5);
+							String.Format("Sunrise {0}, Sunset {1}", MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
 			}//tmp = Temperature
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label5.Text = "- -";
+				lblDirection.Text = "- -";
 			}
 			else
 			{
-				if (fahrenheight)
-				{
-					label5.Text = "Wind Chill " +
-					ds.Tables[3].Rows[0]["wchl"] + "°F";
-				}
-				if (celsius)
-				{
-					temp = Convert.ToInt32(ds.Tables[3].Rows[0]["wchl"]);
-					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label5.Text = "Wind Chill " +
-							Convert.ToString(temp) + "°C";
-				}
-			}//wchl = Windchill
-			if (ds.Tables[3].Rows.Count == 0)
-			{
-				label1.Text = "Wind: - -";
-			}
-			else
-			{
-				label1.Text = "Wind: " +
+				lblDirection.Text =
 					ds.Tables[3].Rows[0]["s"] + " " + ds.Tables[3].Rows[0]["t"];
 			}
 			if (ds.Tables[6].Rows.Count == 0)
 			{
-				label3.Text = "Moon Phase: n/a";
-				pictureBox3.Visible = false;
+				lblMoon.Text = "N/A";
+				PicMoon.Visible = false;
 			}
 			else { SetMoon(); }
 				//Humidity
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label6.Text = "Humidity: - -";
+				lblHumidity.Text = "- -";
 			}
 			else
 			{
-				label6.Text = "Humidity: " +
+				lblHumidity.Text =
 					ds.Tables[3].Rows[0]["hmid"] + "%";
 			}
 			//Today's Highest and Lowest Temperature
@@ -484,22 +517,24 @@ namespace ColorCombo
 			else { hiOrlow = " High "; rw = 0; }
 			if (ds.Tables[2].Rows.Count == 0)
 			{
-				label30.Text = "- -";
+				lblTodayHigh2.Text = lblTodayLow2.Text = "- -";
 			}
 			else
 			{
 				if (fahrenheight)
 				{
 					// The forecast picture always comes from set2, whatever icon set was chosen.
-					pictureBox4.Image = function.imgCode(curDir+"\\images\\set2\\",ds.Tables[2].Rows[0]["daypartidx"].ToString());
-					label30.Text = "Today's" + hiOrlow + ds.Tables[2].Rows[rw]["tmp"] + "°F";
+					PicDay.Image = function.imgCode(curDir+"\\images\\set2\\",ds.Tables[2].Rows[0]["daypartidx"].ToString());
+					lblTodayHigh2.Text = "High: " + ds.Tables[2].Rows[0]["tmp"] + "F";
+					lblTodayLow2.Text = "Low: " + ds.Tables[2].Rows[1]["tmp"] + "F";
 				}
 				if (celsius)
 				{
 					temp = Convert.ToInt32(ds.Tables[2].Rows[rw]["tmp"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					pictureBox4.Image = function.imgCode(curDir + "\\images\\set2\\", ds.Tables[2].Rows[0]["daypartidx"].ToString());
-					label30.Text = "Today's" + hiOrlow + Convert.ToString(temp) + "°C";
+					PicDay.Image = function.imgCode(curDir + "\\images\\set2\\", ds.Tables[2].Rows[0]["daypartidx"].ToString());
+					lblTodayHigh2.Text = "High: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[0]["tmp"])) + "C";
+					lblTodayLow2.Text = "Low: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[1]["tmp"])) + "C";
 				}
 			}
 	}
@@ -510,24 +545,24 @@ namespace ColorCombo
 			//
 			for (int i = 0; i < 3; i++)
 			{
-				// Each day code writes to its own fixed label, so only the labels for the three
-				// days returned get updated and the others keep their old text.
+				// Row i names the day shown in lblDay1 to lblDay3.
+				Label day = i == 0 ? lblDay1 : i == 1 ? lblDay2 : lblDay3;
 				switch (ds.Tables[49].Rows[i]["daycode"].ToString())
 				{
 					case "0":
-						{ label31.Text = "Sunday"; break; }
+						{ day.Text = "Sunday"; break; }
 					case "1":
-						{ label17.Text = "Monday"; break; }
+						{ day.Text = "Monday"; break; }
 					case "2":
-						{ label18.Text = "Tuesday"; break; }
+						{ day.Text = "Tuesday"; break; }
 					case "3":
-						{ label19.Text = "Wednesday"; break; }
+						{ day.Text = "Wednesday"; break; }
 					case "4":
-						{ label20.Text = "Thursday"; break; }
+						{ day.Text = "Thursday"; break; }
 					case "5":
-						{ label21.Text = "Friday"; break; }
+						{ day.Text = "Friday"; break; }
 					case "6":
-						{ label22.Text = "Saturday"; break; }
+						{ day.Text = "Saturday"; break; }
 				}
 			}
 			if (fahrenheight)
@@ -535,48 +570,48 @@ namespace ColorCombo
 				// High
 				if (ds.Tables[49].Rows.Count == 0)
 				{
-					label7.Text = "- -";
+					lblDay1High.Text = "- -";
 				}
 				else
 				{
-					label7.Text = ds.Tables[49].Rows[0]["hi"] + "°F";
-					label16.Text = ds.Tables[49].Rows[1]["hi"] + "°F";
-					label15.Text = ds.Tables[49].Rows[2]["hi"] + "°F";
+					lblDay1High.Text = "High: " + ds.Tables[49].Rows[0]["hi"] + "F";
+					lblDay2High.Text = "High: " + ds.Tables[49].Rows[1]["hi"] + "F";
+					lblDay3High.Text = "High: " + ds.Tables[49].Rows[2]["hi"] + "F";
 				}//Low
 				if (ds.Tables[49].Rows.Count == 0)
 				{
-					label4.Text = "- -";
+					lblDay1Low.Text = "- -";
 				}
 				else
 				{
-					label4.Text = ds.Tables[49].Rows[0]["low"] + "°F";
-					label12.Text = ds.Tables[49].Rows[1]["low"] + "°F";
-					label13.Text = ds.Tables[49].Rows[2]["low"] + "°F";
+					lblDay1Low.Text = "Low: " + ds.Tables[49].Rows[0]["low"] + "F";
+					lblDay2Low.Text = "Low: " + ds.Tables[49].Rows[1]["low"] + "F";
+					lblDay3Low.Text = "Low: " + ds.Tables[49].Rows[2]["low"] + "F";
 				}
 				// The UV bands are 0–2, 3–5, 6–7, 8–10 and 11+; uv_index must already be an int in
 				// the DataSet, or the cast throws.
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 3)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for \nunprotected skin or eyes", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for \nunprotected skin or eyes", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 6 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 2)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 8 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 5)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 11 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 7)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) > 10)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
-				if (MySettings.Sunset) { pop.SetTextToLabel("Sunset " + ds.Tables[6].Rows[0]["sset"], pictureBox5); }
-				else { pop.SetTextToLabel("Sunrise " + ds.Tables[6].Rows[0]["srise"], pictureBox5); }
+				if (MySettings.Sunset) { pop.SetTextToLabel("Sunset " + ds.Tables[6].Rows[0]["sset"], PicCondition); }
+				else { pop.SetTextToLabel("Sunrise " + ds.Tables[6].Rows[0]["srise"], PicCondition); }
 				// The Fahrenheit branch returns here, so with both flags set only Fahrenheit
 				// output is produced.
 				return;
@@ -586,58 +621,58 @@ namespace ColorCombo
 				// High
 				if (ds.Tables[49].Rows.Count == 0)
 				{
-					label7.Text = "- -";
+					lblDay1High.Text = "- -";
 				}
 				else
 				{
 					temp = Convert.ToInt32(ds.Tables[49].Rows[0]["hi"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label7.Text = Convert.ToString(temp) + "°C";
+					lblDay1High.Text = "High: " + Convert.ToString(temp) + "C";
 					temp = Convert.ToInt32(ds.Tables[49].Rows[1]["hi"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label16.Text = Convert.ToString(temp) + "°C";
+					lblDay2High.Text = "High: " + Convert.ToString(temp) + "C";
 					temp = Convert.ToInt32(ds.Tables[49].Rows[2]["hi"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label15.Text = Convert.ToString(temp) + "°C";
+					lblDay3High.Text = "High: " + Convert.ToString(temp) + "C";
 				}//Low
 				if (ds.Tables[49].Rows.Count == 0)
 				{
-					label4.Text = "- -";
+					lblDay1Low.Text = "- -";
 				}
 				else
 				{
 					temp = Convert.ToInt32(ds.Tables[49].Rows[0]["low"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label4.Text = Convert.ToString(temp) + "°C";
+					lblDay1Low.Text = "Low: " + Convert.ToString(temp) + "C";
 					temp = Convert.ToInt32(ds.Tables[49].Rows[1]["low"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label12.Text = Convert.ToString(temp) + "°C";
+					lblDay2Low.Text = "Low: " + Convert.ToString(temp) + "C";
 					temp = Convert.ToInt32(ds.Tables[49].Rows[2]["low"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label13.Text = Convert.ToString(temp) + "°C";
+					lblDay3Low.Text = "Low: " + Convert.ToString(temp) + "C";
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 3)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for\nunprotected skin or eyes", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for\nunprotected skin or eyes", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 6 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 2)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 8 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 5)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 11 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 7)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
 				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) > 10)
 				{
-					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", pictureBox5);
+					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
-				if (MySettings.Sunset) { pop.SetTextToLabel("Sunset " + ds.Tables[6].Rows[0]["sset"], pictureBox5); }
-				else { pop.SetTextToLabel("Sunrise " + ds.Tables[6].Rows[0]["srise"], pictureBox5); }
+				if (MySettings.Sunset) { pop.SetTextToLabel("Sunset " + ds.Tables[6].Rows[0]["sset"], PicCondition); }
+				else { pop.SetTextToLabel("Sunrise " + ds.Tables[6].Rows[0]["srise"], PicCondition); }
 				return;
 			}
 		}
@@ -648,7 +683,7 @@ namespace ColorCombo
 			if (DataFailed()) { return; }
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label8.Text = "- -";
+				lblCurrentTmp.Text = "- -";
 			}
 			else
 			{
@@ -661,7 +696,7 @@ namespace ColorCombo
 				"Barometer " + ds.Tables[3].Rows[0]["bar_man"] + " inHg" + "\n" +
 				"Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°F" + "\n" +
 				"Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles\n" + 
-				String.Format("Sunrise {0}, Sunset {1}", MySettings.sunRise, MySettings.sunSet),pictureBox5);
+				String.Format("Sunrise {0}, Sunset {1}", MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
 				if (celsius)
 				{
@@ -674,66 +709,45 @@ namespace ColorCombo
 				"Barometer " + ds.Tables[3].Rows[0]["bar_man"] + " hPa" + "\n" +
 				"Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°C" + "\n" +
 				"Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles\n" + 
-				String.Format("Sunrise {0}, Sunset {1}",MySettings.sunRise, MySettings.sunSet),pictureBox5);
+				String.Format("Sunrise {0}, Sunset {1}",MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
 
-				// This overwrites label8 with the Fahrenheit value even when Celsius is chosen,
-				// and UpdateTaskBar reads its digits from this label.
-				label8.Text = ds.Tables[3].Rows[0]["tmp"] + "°F";
+				// UpdateTaskBar reads its digits from this label.
+				lblCurrentTmp.Text = fahrenheight ? ds.Tables[3].Rows[0]["tmp"] + "°F" : Convert.ToString(temp) + "°C";
 			}//flik = Real Feel
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label29.Text = "- -";
+				lblFeelsLike.Text = "- -";
 			}
 			else
 			{
 				if (fahrenheight)
 				{
-					label29.Text = ds.Tables[3].Rows[0]["flik"] + "°F";
+					lblFeelsLike.Text = ds.Tables[3].Rows[0]["flik"] + "°F";
 				}
 				if (celsius)
 				{
 					temp = Convert.ToInt32(ds.Tables[3].Rows[0]["flik"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label29.Text = Convert.ToString(temp) + "°C";
-				}
-			}
-			//Windchill
-			if (ds.Tables[3].Rows.Count == 0)
-			{
-				label5.Text = "- -";
-			}
-			else
-			{
-				if (fahrenheight)
-				{
-					label5.Text = "Wind Chill " +
-				ds.Tables[3].Rows[0]["wchl"] + "°F";
-				}
-				if (celsius)
-				{
-					temp = Convert.ToInt32(ds.Tables[3].Rows[0]["wchl"]);
-					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label5.Text = "Wind Chill " +
-							Convert.ToString(temp) + "°C";
+					lblFeelsLike.Text = Convert.ToString(temp) + "°C";
 				}
 			}
 			//Wind Speed
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label1.Text = "Wind: - -";
+				lblDirection.Text = "- -";
 			}
 			else
 			{
-				label1.Text = "Wind: " +
+				lblDirection.Text =
 				ds.Tables[3].Rows[0]["s"] + " " + ds.Tables[3].Rows[0]["t"];
 			}
 
 			//Moon Phase
 			try
 			{
-				label3.Text = "Moon Phase: " +
-					UCase(ds.Tables[6].Rows[0]["mphase"].ToString());
+				lblMoon.Text =
+					Strings.UCase(ds.Tables[46].Rows[0]["mphase"].ToString());
 				SetMoon();
 				SetSun();
 			}
@@ -743,11 +757,11 @@ namespace ColorCombo
 			//Humidity
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label6.Text = "Humidity: - -";
+				lblHumidity.Text = "- -";
 			}
 			else
 			{
-				label6.Text = "Humidity: " +
+				lblHumidity.Text =
 				ds.Tables[3].Rows[0]["hmid"] + "%";
 			}
 			//Moon Picture
@@ -776,20 +790,22 @@ namespace ColorCombo
 			else { hiOrlow = " High "; rw = 0; }
 			if (ds.Tables[2].Rows.Count == 0)
 			{
-				label30.Text = "- -";
+				lblTodayHigh2.Text = lblTodayLow2.Text = "- -";
 			}
 			else
 			{
-				pictureBox4.Image = function.imgCode(curDir + "\\images\\set2\\", ds.Tables[2].Rows[0]["daypartidx"].ToString());
+				PicDay.Image = function.imgCode(curDir + "\\images\\set2\\", ds.Tables[2].Rows[0]["daypartidx"].ToString());
 				if (fahrenheight)
 				{
-					label30.Text = "Today's" + hiOrlow + ds.Tables[2].Rows[rw]["tmp"] + "°F";
+					lblTodayHigh2.Text = "High: " + ds.Tables[2].Rows[0]["tmp"] + "F";
+					lblTodayLow2.Text = "Low: " + ds.Tables[2].Rows[1]["tmp"] + "F";
 				}
 				if (celsius)
 				{
 					temp = Convert.ToInt32(ds.Tables[2].Rows[rw]["tmp"]);
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
-					label30.Text = "Today's" + hiOrlow + Convert.ToString(temp) + "°C";
+					lblTodayHigh2.Text = "High: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[0]["tmp"])) + "C";
+					lblTodayLow2.Text = "Low: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[1]["tmp"])) + "C";
 				}
 			}
 		}
@@ -799,12 +815,33 @@ namespace ColorCombo
 			if (DataFailed()) { return; }
 			if (ds.Tables[3].Rows.Count == 0)
 			{
-				label10.Text = MySettings.myCounty + ", " + MySettings.myState;
+				lblAQcity.Text = MySettings.myCounty + ", " + MySettings.myState;
 			}
 			else
 			{
-				label10.Text = UCase(ds.Tables[0].Rows[0]["dnam"].ToString()) + ", " + UCase(ds.Tables[0].Rows[0]["icon"].ToString());
+				lblAQcity.Text = Strings.UCase(ds.Tables[0].Rows[0]["dnam"].ToString()) + ", " + Strings.UCase(ds.Tables[0].Rows[0]["icon"].ToString());
 			}//icon is really the state
+			groupBox8.Text = "Current Conditions: " + ds.Tables[3].Rows[0]["t"];
+			lblUVnumber.Text = ds.Tables[46].Rows[0]["uv_index"].ToString();
+			lblVisibility.Text = ds.Tables[3].Rows[0]["vis"] + " miles";
+			lblTodayForcast.Text = ds.Tables[2].Rows[0]["t"].ToString();
+			lblForcastTonight.Text = ds.Tables[2].Rows[1]["t"].ToString();
+			lblPrecipToday.Text = "Precipitation " + ds.Tables[2].Rows[0]["ppcp"] + "%";
+			lblPrecipNight.Text = "Precipitation " + ds.Tables[2].Rows[1]["ppcp"] + "%";
+			lblSunRise.Text = ds.Tables[6].Rows[0]["srise"].ToString();
+			lblSunSet.Text = ds.Tables[6].Rows[0]["sset"].ToString();
+			String bar = ds.Tables[3].Rows[0]["bar_man"].ToString().Substring(0, 5);
+			if (fahrenheight)
+			{
+				lblDewPoint.Text = ds.Tables[3].Rows[0]["dewp"] + "°F";
+				lblBarometer.Text = bar + " in. " + ds.Tables[3].Rows[0]["bar_d"];
+			}
+			if (celsius)
+			{
+				lblDewPoint.Text = ConvertToCelsius(Convert.ToInt32(ds.Tables[3].Rows[0]["dewp"])) + "°C";
+				// inHg to millibars
+				lblBarometer.Text = Math.Round(Conversion.Val(bar) * 33.8639) + " mb. " + ds.Tables[3].Rows[0]["bar_d"];
+			}
 		//AlertsWeather
 			if (DataFailed()) { return; }
 	}
@@ -890,6 +927,16 @@ namespace ColorCombo
 			}
 			mPlay.SoundLocation = curDir + "//inactive.wav";
 			this.Update();
+			await loadWeatherInfo();
+		}
+		private bool DataFailed()
+		{
+			// The fill code indexes tables up to 49.
+			return ds == null || ds.Tables.Count < 50;
+		}
+		private bool AbortRead()
+		{
+			return systemShutdown;
 		}
 		private async System.Threading.Tasks.Task SetSun()
 		{
@@ -1042,10 +1089,15 @@ namespace ColorCombo
 			}
 			else
 			{
-				label3.Text = "No fmDate";
+				lblMoon.Text = "No fmDate";
 			} //Full Moon Date & Time
 			SetMoonPic();
 	}
+		private void threeClockNews(String news)
+		{
+			notifyIcon1.BalloonTipText = news;
+			notifyIcon1.ShowBalloonTip(10000);
+		}
 		private async System.Threading.Tasks.Task SetMoonPic()
 		{
 			//
@@ -1066,43 +1118,43 @@ namespace ColorCombo
 			// wins.
 			if (moon1.Day == 1 && moon1.Hour <= 23)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon1.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon1.png");
 			}
 			if (moon1.Day == 2 && moon1.Hour < 24)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon2.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon2.png");
 			}
 			if (moon1.Day == 8 && moon1.Hour < 7)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon3.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon3.png");
 			}
 			if (moon1.Day == 7 && moon1.Hour >= 7)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon4.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon4.png");
 			}
 			if (moon1.Day == 15 && moon1.Hour < 12)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon5.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon5.png");
 			}
 			if (moon1.Day == 15 && moon1.Hour >= 12)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon6.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon6.png");
 			}
 			if (moon1.Day == 24 && moon1.Hour < 2)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon7.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon7.png");
 			}
 			if (moon1.Day == 24 && moon1.Hour >= 3)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon8.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon8.png");
 			}
 			if (moon1.Day >= 29 && moon1.Hour >= 16)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon9.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon9.png");
 			}
 			if (moon1.Day <= 3 && moon1.Hour <= 11)
 			{
-				pictureBox3.Image = function.imgCode(curDir + "//images//set2//", "moon9.png");
+				PicMoon.Image = function.imgCode(curDir + "//images//set2//", "moon9.png");
 			}
 			//
 			//  End Moon Picture Routine
@@ -1138,10 +1190,10 @@ namespace ColorCombo
 					myBrush = Brushes.White;
 				}
 				PointF myPoint = new PointF(0f, 0f);
-				// The tray number is parsed from label8 up to the degree sign, so label8 must hold
+				// The tray number is parsed from lblCurrentTmp up to the degree sign, so it must hold
 				// an integer followed by '°'; "- -" throws and the catch leaves the icon
 				// unchanged.
-				int temp2 = Convert.ToInt32(label8.Text.Substring(0, label8.Text.IndexOf('°')));
+				int temp2 = Convert.ToInt32(lblCurrentTmp.Text.Substring(0, lblCurrentTmp.Text.IndexOf('°')));
 				// A value above 99 is taken as Fahrenheit and converted to Celsius so it fits the
 				// 16x16 icon; e.g. 104 becomes 40.
 				if (temp2 > 99)
@@ -1223,6 +1275,7 @@ namespace ColorCombo
 				}
 			timer4.Enabled = false;
 			SpeakForecast();
+			loadWeatherInfo();
 			this.Update();
 		}
 		private void timer1_Tick(object sender, System.EventArgs e)
@@ -1275,7 +1328,7 @@ namespace ColorCombo
 			}
 			return;
 	}
-		private async System.Threading.Tasks.Task SpeakTime()
+		private async System.Threading.Tasks.Task SpeakBatteryTime()
 		{
 				DateTime dt = System.DateTime.Now;
 				
@@ -1328,9 +1381,9 @@ namespace ColorCombo
 				// Waits up to 300000 ms (five minutes) for the speech to finish.
 				objSpeech.WaitUntilDone(300000);
 		}
-		private async System.Threading.Tasks.Task SpeakWeather()
+		private async System.Threading.Tasks.Task SpeakForecast()
 		{
-			PowerStatus pw = SystemInformation.PowerStatus;
+			PowerStatus pw = PowerSupply.Status;
 			// Unless spOnBat is set, nothing is spoken on battery and the tray text is shortened.
 			if (!MySettings.spOnBat)
 			{
@@ -1344,7 +1397,7 @@ namespace ColorCombo
 			if (playSound && pw.PowerLineStatus != PowerLineStatus.Offline)
 			{
 				if (showhide) MySettings.AlertArea = toolStripStatusLabel1.Text;
-				SpeakTime();
+				SpeakBatteryTime();
 			}
 		}
 		private void timer4_Tick(object sender, System.EventArgs e)
@@ -1378,6 +1431,10 @@ namespace ColorCombo
 				// plays that file unless MoonTimer switched it to NewAlert.wav.
 				warnSound = 120;
 			}
+		}
+		private void UpdateSound()
+		{
+			mPlay.SoundLocation = curDir + "//NewAlert.wav";
 		}
 		private async void MoonTimer_Tick(object sender, System.EventArgs e)
 		{
@@ -1423,13 +1480,6 @@ namespace ColorCombo
 					mPlay.Play();
 				}
 				UpdateTaskBar();
-			}
-		}
-		private void timer3_Tick(object sender, System.EventArgs e)
-		{
-			if (!MySettings.NewInstall)
-			{
-				backgroundFunctions();
 			}
 		}
 		private void label8_MouseHover(object sender, System.EventArgs e)

@@ -1,0 +1,119 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace ColorCombo.Tests
+{
+	/// <summary>
+	/// Base of the tests: fresh settings, Form1 created as Program creates it, its private
+	/// members reached by reflection, and modal dialogs answered from a timer.
+	/// </summary>
+	public abstract class FormTest
+	{
+		internal ColorCombo.Properties.Settings settings = ColorCombo.Properties.Settings.Default;
+		protected Form1 form;
+		private System.Windows.Forms.Timer answerer;
+
+		[SetUp]
+		public void FreshSettings()
+		{
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			settings.Reset();
+		}
+
+		[TearDown]
+		public void CloseForm()
+		{
+			if (answerer != null) { answerer.Dispose(); answerer = null; }
+			if (form != null) { form.Dispose(); form = null; }
+		}
+
+		/// <summary>Settings of a place already set up: Springfield, IL, whose feed the stand-in serves.</summary>
+		protected void PlaceIsSet()
+		{
+			settings.NewInstall = false;
+			settings.UpgradeSettings = false;
+			settings.LocationCode = "USIL1117";
+			settings.LocationName = "Springfield, IL";
+			settings.Location = "Springfield, IL";
+			settings.myState = "IL";
+			settings.myCounty = "Sangamon";
+			settings.CountyCode = "IL-C167";
+			settings.Latitude = "39.80";
+			settings.Longitude = "-89.64";
+			settings.LocalNOAA = "ilx";
+			settings.statetimezone = "-1";
+			settings.TimeZoneHour = -6;
+			settings.Save();
+		}
+
+		protected Form1 NewForm()
+		{
+			form = new Form1();
+			return form;
+		}
+
+		/// <summary>Answers each modal dialog of type T that opens with the given handler.</summary>
+		protected void Answer<T>(Action<T> handler) where T : Form
+		{
+			answerer = new System.Windows.Forms.Timer();
+			answerer.Interval = 100;
+			answerer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open is T && open.Visible && open.Modal) { handler((T)open); return; }
+				}
+			};
+			answerer.Start();
+		}
+
+		/// <summary>Pumps messages until the task ends or the time is up, and returns its exception.</summary>
+		protected static Exception Wait(object task, int ms = 10000)
+		{
+			Task t = (Task)task;
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (!t.IsCompleted && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+			Assert.IsTrue(t.IsCompleted, "the task did not end in time");
+			return t.Exception == null ? null : t.Exception.InnerException;
+		}
+
+		/// <summary>Pumps messages for a while.</summary>
+		protected static void Pump(int ms)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+		}
+
+		protected object Call(string name, params object[] args)
+		{
+			MethodInfo method = null;
+			foreach (MethodInfo m in typeof(Form1).GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+			{
+				if (m.Name == name && m.GetParameters().Length == args.Length) { method = m; }
+			}
+			try { return method.Invoke(method.IsStatic ? null : form, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		protected object Get(string field)
+		{
+			return typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+		}
+
+		protected void Set(string field, object value)
+		{
+			typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+		}
+
+		/// <summary>Downloads the feed of the place as the background worker does, then fills the window.</summary>
+		protected void Refresh()
+		{
+			Call("BWgetWeatherData_DoWork", null, null);
+			Assert.IsNull(Wait(Call("GetWeatherData")));
+		}
+	}
+}
