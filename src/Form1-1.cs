@@ -659,7 +659,7 @@ namespace ColorCombo
       {
         _cnt = 0;
         AsyncCheckInternet();
-        UpdateTaskBar();
+        loadTemp();
       }        
 
       // Everything below runs only at the top of a minute.

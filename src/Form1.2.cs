@@ -72,7 +72,7 @@ namespace ColorCombo
                 MySettings.AlertAcknowledged = true;
                 MySettings.Save();
                 this.timer4.Enabled = false;
-                this.UpdateTaskBar();
+                this.loadTemp();
                 this.ShowForm();
             }
             else if (e.Button == MouseButtons.Left)
@@ -96,7 +96,7 @@ namespace ColorCombo
             if (result == DialogResult.OK)
             {
                 this.timer2.Enabled = false;
-                this.UpdateTaskBar();
+                this.loadTemp();
             }
             move.Dispose();
         }
@@ -1174,7 +1174,7 @@ namespace ColorCombo
             // named colour.
             MySettings.TempColor = Color.FromName(this.toolStripComboBox1.SelectedItem.ToString());
             MySettings.Save();
-            this.UpdateTaskBar();
+            this.loadTemp();
         }
 
         private void toolStripComboBox1_Click(object sender, EventArgs e)

@@ -36,7 +36,7 @@ namespace ColorCombo
             if (!InternetConnection)
             {
                 toolStripStatusLabel1.Text = "There is no Internet Connection.\n\rPlease check your Network Settings and click the Refresh Button.";
-                UpdateTaskBar();
+                loadTemp();
             }
             // The status text doubles as a flag. When the "no connection" message is still shown
             // but the connection is back, the code refreshes once and clears the message, so the
@@ -46,7 +46,7 @@ namespace ColorCombo
             {
                 toolStripStatusLabel1.Text = "";
                 button1.PerformClick();
-                UpdateTaskBar();
+                loadTemp();
                 CheckForUpdate();
                 CheckForWeatherAlerts();
             }

@@ -174,6 +174,7 @@ namespace ColorCombo
 			this.BWgetWeatherData = new System.ComponentModel.BackgroundWorker();
 			this.speechWorker = new System.ComponentModel.BackgroundWorker();
 			this.timer3 = new System.Windows.Forms.Timer(this.components);
+			this.SpeakTimer = new System.Windows.Forms.Timer(this.components);
 			this.lblUVnumber = new System.Windows.Forms.Label();
 			this.panel1.SuspendLayout();
 			this.groupBox8.SuspendLayout();
@@ -1998,6 +1999,11 @@ namespace ColorCombo
 			this.timer3.Interval = 15000;
 			this.timer3.Tick += this.timer3_Tick;
 			//
+			//SpeakTimer
+			//
+			this.SpeakTimer.Interval = 1000;
+			this.SpeakTimer.Tick += this.SpeakTime_Tick;
+			//
 			//lblUVnumber
 			//
 			this.lblUVnumber.AutoSize = true;
@@ -2238,6 +2244,7 @@ namespace ColorCombo
 		internal System.ComponentModel.BackgroundWorker BWgetWeatherData;
 		internal System.ComponentModel.BackgroundWorker speechWorker;
 		internal Timer timer3;
+		internal Timer SpeakTimer;
 		internal Label lblUVnumber;
 	}
 }

@@ -209,6 +209,7 @@ namespace ColorCombo
 			{
 				this.MoonTimer.Enabled = true;
 				this.timer1.Enabled = true;
+				this.SpeakTimer.Enabled = true;
 				// Runs only after setup has finished, because a new install has no location to
 				// look up.
 				this.GetNOAAoffice();
@@ -262,7 +263,7 @@ namespace ColorCombo
 				if(!InternetConnection)
 				{
 					toolStripStatusLabel1.Text = "There is no Internet Connection.\n\rPlease check your Network Settings and click the Refresh Button.";
-					UpdateTaskBar();
+					loadTemp();
 					return;
 				}
 				if (MySettings.NewInstall)
@@ -283,6 +284,7 @@ namespace ColorCombo
 						MySettings.Save();
 						this.MoonTimer.Enabled = true;
 						this.timer1.Enabled = true;
+						this.SpeakTimer.Enabled = true;
 						MySettings.Save();
 						CheckForUpdate();
 					}
@@ -712,7 +714,7 @@ namespace ColorCombo
 				String.Format("Sunrise {0}, Sunset {1}",MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
 
-				// UpdateTaskBar reads its digits from this label.
+				// loadTemp draws its digits from this label.
 				lblCurrentTmp.Text = fahrenheight ? ds.Tables[3].Rows[0]["tmp"] + "°F" : Convert.ToString(temp) + "°C";
 			}//flik = Real Feel
 			if (ds.Tables[3].Rows.Count == 0)
@@ -910,7 +912,7 @@ namespace ColorCombo
 			// overwritten.
 			if(toolStripStatusLabel1.Text == "" ||
 				toolStripStatusLabel1.Text == "No Active Alerts at this Time" ||
-				toolStripStatusLabel1.Text == "W A R N I N G") { UpdateTaskBar(); }
+				toolStripStatusLabel1.Text == "W A R N I N G") { loadTemp(); }
 			mPlay.SoundLocation = curDir + "//inactive.wav";
 			if (MySettings.AlertDescription.Length > 0 && !MySettings.AlertAcknowledged)
 			{
@@ -980,10 +982,11 @@ namespace ColorCombo
 			if (span.TotalHours < 0) { span = TimeSpan.FromHours (rise + 23.956); }
 			// Magnitudes of 24 or more get one extra hour added after the wrap above.
 			if (Math.Abs(rise) >= 24) { span = TimeSpan.FromHours(span.TotalHours + 1); }
-			// statetimezone is added here as minutes, while SetMoon and SetMoonPic add the same
-			// setting as hours.
-			span = span.Add(TimeSpan.FromMinutes(Convert.ToDouble(Convert.ToInt32(MySettings.statetimezone))));
-			DateTime t1 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc));
+			// The rise was worked out for the -5 zone; statetimezone hours move it to the place's
+			// zone, as SetMoon and SetMoonPic add the same setting.
+			span = span.Add(TimeSpan.FromHours(Convert.ToDouble(Convert.ToInt32(MySettings.statetimezone))));
+			// Today at the place, at the hour of the span; its minutes are added next.
+			DateTime t1 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc)).Date.AddHours(span.Hours);
 			t1 = t1.AddMinutes(Convert.ToDouble(span.Minutes));
 			String t1_tod;
 			// Only span.Hours above 12 count as PM, so an hour of exactly 12 is labelled AM.
@@ -1010,8 +1013,8 @@ namespace ColorCombo
 			span = TimeSpan.FromHours(set);
 			if (span.TotalHours < 0) { span = TimeSpan.FromHours(set + 23.956); }
 			if (Math.Abs(set) >= 24) { span = TimeSpan.FromHours(span.TotalHours + 1); } 
-			span = span.Add(TimeSpan.FromMinutes(Convert.ToDouble(Convert.ToInt32(MySettings.statetimezone))));
-			DateTime t2 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc));
+			// The set was worked out for the place's zone (nyc), so it is not moved again.
+			DateTime t2 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc)).Date.AddHours(span.Hours);
 			t2 = t2.AddMinutes(Convert.ToDouble(span.Minutes));
 			String t2_tod;
 			if (span.Hours > 12) { t2 = t2.AddHours(-12); t2_tod = "PM"; }
@@ -1235,7 +1238,7 @@ namespace ColorCombo
 				{
 					NewAlert = false;
 					timer4.Enabled = false;
-					UpdateTaskBar();
+					loadTemp();
 					toolStripStatusLabel1.BackColor = this.BackColor;
 					toolStripStatusLabel1.ForeColor = this.ForeColor;
 					toolStripStatusLabel1.Text = "No Active Alerts for " + MySettings.myCounty + " County At This Time";
@@ -1257,7 +1260,7 @@ namespace ColorCombo
 				if (NewAlert && MySettings.AlertDescription.Length == 0)
 				{
 					NewAlert = false;
-					UpdateTaskBar();
+					loadTemp();
 					Messages _messages = new Messages();
 					_messages.btnNo.Visible = false;
 					_messages.btnYes.Text = "OK";
@@ -1282,31 +1285,32 @@ namespace ColorCombo
 		{
 			if (!InternetConnection)
 			{
-				UpdateTaskBar();
+				loadTemp();
 				return;
 			}
 			if (!BWgetWeatherData.IsBusy) { BWgetWeatherData.RunWorkerAsync(); }
 			if (MySettings.AlertTitle.Length == 0)
 			{
 				NewAlert = false;
-				UpdateTaskBar();
+				loadTemp();
 			}
 		}
 		private void timer2_Tick(object sender, System.EventArgs e)
 		{
-			UpdateTaskBar();
+			loadTemp();
 		}
 		private async System.Threading.Tasks.Task CheckMute()
 		{
 			//
 			//	Toggles the mute button to or from flashing
 			//
+			await doScheduledTimes();
 			if ((!MySettings.Sounds || !playSound) && notifyIcon1.Icon !=
 				new Icon(curDir + "//images//warning.ico"))
 			{
 				NewAlert = false;
 				timer4.Enabled = false;
-				UpdateTaskBar();
+				loadTemp();
 				return;
 			}
 			if ((!MySettings.Sounds || !playSound) && notifyIcon1.Icon ==
@@ -1317,13 +1321,13 @@ namespace ColorCombo
 			if ((MySettings.Sounds && playSound) && notifyIcon1.Icon ==
 				new Icon(curDir + "//images//warning.ico"))
 			{
-				UpdateTaskBar();
+				loadTemp();
 				return;
 			}
 			if ((MySettings.Sounds && playSound) && notifyIcon1.Icon !=
 				new Icon(curDir + "//images//warning.ico"))
 			{
-				UpdateTaskBar();
+				loadTemp();
 				return;
 			}
 			return;
@@ -1408,7 +1412,7 @@ namespace ColorCombo
 			{
 				timer4.Enabled = false;
 				NewAlert = false;
-				this.UpdateTaskBar();
+				this.loadTemp();
 				return;
 			}
 			// warningico toggles between 0 and 1 on each tick, so the warning icon and the
@@ -1420,7 +1424,7 @@ namespace ColorCombo
 			}
 			if (NewAlert && warningico == 0)
 			{
-				UpdateTaskBar();
+				loadTemp();
 			}
 			// warnSound counts down once per tick; the alert sound plays when it reaches 0 and
 			// then waits 120 more ticks.
@@ -1479,7 +1483,7 @@ namespace ColorCombo
 					mPlay.SoundLocation = curDir + "//NewAlert.wav";
 					mPlay.Play();
 				}
-				UpdateTaskBar();
+				loadTemp();
 			}
 		}
 		private void label8_MouseHover(object sender, System.EventArgs e)
@@ -1608,7 +1612,7 @@ namespace ColorCombo
 			{
 				MySettings.myFont = fd.Font;
 				MySettings.Save();
-				UpdateTaskBar();
+				loadTemp();
 			}
 			fd.Dispose();
 		}
@@ -1628,7 +1632,7 @@ namespace ColorCombo
 				MySettings.AlertAcknowledged = true;
 				MySettings.Save();
 				this.timer4.Enabled = false;
-				UpdateTaskBar();
+				loadTemp();
 				Process.Start(curDir + "\\radarWC.exe", "alert");
 			}
 		}

@@ -56,8 +56,8 @@ namespace ColorCombo.Tests
 			return form;
 		}
 
-		/// <summary>Answers each modal dialog of type T that opens with the given handler.</summary>
-		protected void Answer<T>(Action<T> handler) where T : Form
+		/// <summary>Hands each modal dialog that opens to the handler, which answers it.</summary>
+		protected void Answer(Action<Form> handler)
 		{
 			answerer = new System.Windows.Forms.Timer();
 			answerer.Interval = 100;
@@ -65,7 +65,7 @@ namespace ColorCombo.Tests
 			{
 				foreach (Form open in Application.OpenForms)
 				{
-					if (open is T && open.Visible && open.Modal) { handler((T)open); return; }
+					if (open.Visible && open.Modal) { handler(open); return; }
 				}
 			};
 			answerer.Start();
@@ -79,6 +79,14 @@ namespace ColorCombo.Tests
 			while (!t.IsCompleted && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
 			Assert.IsTrue(t.IsCompleted, "the task did not end in time");
 			return t.Exception == null ? null : t.Exception.InnerException;
+		}
+
+		/// <summary>Pumps messages until the condition holds.</summary>
+		protected static void Until(Func<bool> condition, int ms = 10000)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (!condition() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+			Assert.IsTrue(condition(), "timed out");
 		}
 
 		/// <summary>Pumps messages for a while.</summary>
@@ -109,11 +117,18 @@ namespace ColorCombo.Tests
 			typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
 		}
 
-		/// <summary>Downloads the feed of the place as the background worker does, then fills the window.</summary>
+		/// <summary>Refreshes as timer1 and Refresh do: the worker downloads, then the window is filled.</summary>
 		protected void Refresh()
 		{
-			Call("BWgetWeatherData_DoWork", null, null);
-			Assert.IsNull(Wait(Call("GetWeatherData")));
+			string time = form.lblTime.Text;
+			form.BWgetWeatherData.RunWorkerAsync();
+			Until(() => form.lblTime.Text != time);
+			Pump(1500);
+		}
+
+		protected T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 		}
 	}
 }

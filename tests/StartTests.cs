@@ -11,7 +11,7 @@ namespace ColorCombo.Tests
 		public void FirstRunShowsWelcomeAndLeavesSetupOpen()
 		{
 			string text = null;
-			Answer<Messages>(m => { text = m.myText; m.DialogResult = DialogResult.No; });
+			Answer(m => { text = ((Messages)m).myText; m.DialogResult = DialogResult.No; });
 			NewForm().Show();
 			Pump(1500);
 			StringAssert.StartsWith("This is the first time using Weather Center!", text);
