@@ -59,6 +59,7 @@ namespace ColorCombo.Tests
 		/// <summary>Hands each modal dialog that opens to the handler, which answers it.</summary>
 		protected void Answer(Action<Form> handler)
 		{
+			if (answerer != null) { answerer.Dispose(); }
 			answerer = new System.Windows.Forms.Timer();
 			answerer.Interval = 100;
 			answerer.Tick += delegate
@@ -115,6 +116,14 @@ namespace ColorCombo.Tests
 		protected void Set(string field, object value)
 		{
 			typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+		}
+
+		/// <summary>Shows the form as Program does; with a place set it downloads the feed at start.</summary>
+		protected void Start()
+		{
+			NewForm().Show();
+			Until(() => form.lblSunSet.Text != "N/A");
+			Pump(1000);
 		}
 
 		/// <summary>Refreshes as timer1 and Refresh do: the worker downloads, then the window is filled.</summary>

@@ -11,9 +11,7 @@ namespace ColorCombo.Tests
 		public void StartDownloadsTheFeedAndFillsTheWindow()
 		{
 			PlaceIsSet();
-			NewForm().Show();
-			Until(() => form.lblSunSet.Text != "N/A");
-			Pump(1000);
+			Start();
 			Assert.AreEqual("41°F", form.lblCurrentTmp.Text);
 			Assert.AreEqual("36°F", form.lblFeelsLike.Text);
 			Assert.AreEqual("68%", form.lblHumidity.Text);
