@@ -377,7 +377,7 @@ namespace ColorCombo
 			catch(Exception)
 			{
 			}
-			this.toolStripStatusLabel1.Visible = true;
+			this.toolStripStatusLabel1.Visible = MySettings.doAlerts;
 
 		}
 		private async System.Threading.Tasks.Task getWeatherDataParse()

@@ -135,6 +135,21 @@ namespace ColorCombo.Tests
 			Pump(1500);
 		}
 
+		/// <summary>
+		/// Puts a radar program that writes its arguments to a file in place of the one beside
+		/// ColorCombo.exe, and returns that file.
+		/// </summary>
+		protected string FakeRadar()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "radar" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(dir);
+			string exe = System.IO.Path.Combine(dir, "radarWC.exe");
+			System.IO.File.WriteAllText(exe, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"$0.args\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + exe).WaitForExit();
+			Set("curDir", dir);
+			return exe + ".args";
+		}
+
 		protected T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
