@@ -146,6 +146,7 @@ namespace ColorCombo
                 MoveLabel(this.label8, this.groupBox1.Width);
             }
             MySettings.showPower = this.powerSaverOptionsToolStripMenuItem.Checked;
+            MySettings.Save();
         }
 
         private void fahrenheitToolStripMenuItem_Click(object sender, EventArgs e)
