@@ -1299,7 +1299,9 @@ namespace ColorCombo
         private void ShowForm()
         {
             Console.WriteLine("SHOWFORM");
-            if (this.WindowState == FormWindowState.Minimized)
+            // Under Mono a window hidden by HideForm may no longer report Minimized, so a
+            // hidden window counts as minimized here.
+            if (this.WindowState == FormWindowState.Minimized || !this.Visible)
             {
                 this.ShowInTaskbar = true;
                 this.Visible = true;

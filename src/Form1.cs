@@ -1074,7 +1074,7 @@ namespace ColorCombo
 							}
 							else
 							{
-								pop.SetTextToLabel(moon2.ToString("ddd MMM dd") + "\nFull Moon on " + moon2.ToString("ddd MMM dd") + " at " +
+								pop.SetTextToLabel(moon2.ToString("ddd MMM dd") + "\nFull Moon on " + moon1.ToString("ddd MMM dd") + " at " +
 								moon1.ToString("HH:mm") + " " + moon1.ToString("tt"));
 							}
 						}

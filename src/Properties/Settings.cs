@@ -645,7 +645,7 @@ namespace ColorCombo.Properties
 			set { this["sunSet"] = value; }
 		}
 
-		[UserScopedSetting, DefaultSettingValue("White")]
+		[UserScopedSetting, DefaultSettingValue("Black")]
 		public System.Drawing.Color TempColor
 		{
 			get { return (System.Drawing.Color)this["TempColor"]; }
