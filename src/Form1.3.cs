@@ -23,7 +23,10 @@ namespace ColorCombo
         {
             Console.WriteLine("Background Functions");
             timer3.Enabled = false;
-            if (!MySettings.NewInstall) backgroundFunctions();
+            if (!MySettings.NewInstall)
+            {
+                backgroundFunctions();
+            }
             // If an msiexec process has a main window titled "Weather Center", the app exits, so
             // it is not running while that window is up.
             foreach (Process process in Process.GetProcesses())
