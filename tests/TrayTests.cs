@@ -32,6 +32,16 @@ namespace ColorCombo.Tests
 		}
 
 		[Test]
+		public void ChosenColourIsKept()
+		{
+			NewForm();
+			Call("AddMenuColors");
+			form.toolStripComboBox1.SelectedItem = "Red";
+			settings.Reload();
+			Assert.AreEqual(Color.Red, settings.TempColor);
+		}
+
+		[Test]
 		public void PopupHoldsTheReportAfterARefresh()
 		{
 			PlaceIsSet();
