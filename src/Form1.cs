@@ -511,12 +511,7 @@ namespace ColorCombo
 					ds.Tables[3].Rows[0]["hmid"] + "%";
 			}
 			//Today's Highest and Lowest Temperature
-			String hiOrlow ="";
-			int rw;
-			// After 11:59 the second forecast part (row 1) is used as "Low"; before noon row 0 is
-			// used as "High".
-			if (DateTime.Now.Hour > 11) { hiOrlow = " Low "; rw = 1; }
-			else { hiOrlow = " High "; rw = 0; }
+			// Row 0 is today (High), row 1 tonight (Low).
 			if (ds.Tables[2].Rows.Count == 0)
 			{
 				lblTodayHigh2.Text = lblTodayLow2.Text = "- -";
@@ -532,8 +527,6 @@ namespace ColorCombo
 				}
 				if (celsius)
 				{
-					temp = Convert.ToInt32(ds.Tables[2].Rows[rw]["tmp"]);
-					temp = Convert.ToInt32((temp - 32) / 1.8f);
 					PicDay.Image = function.imgCode(curDir + "\\images\\set2\\", ds.Tables[2].Rows[0]["daypartidx"].ToString());
 					lblTodayHigh2.Text = "High: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[0]["tmp"])) + "C";
 					lblTodayLow2.Text = "Low: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[1]["tmp"])) + "C";
@@ -786,10 +779,6 @@ namespace ColorCombo
 			//
 			//  Today high or low
 			//
-			String hiOrlow = "";
-			int rw;
-			if (mm.Hour > 11) { hiOrlow = " Low "; rw = 1; }
-			else { hiOrlow = " High "; rw = 0; }
 			if (ds.Tables[2].Rows.Count == 0)
 			{
 				lblTodayHigh2.Text = lblTodayLow2.Text = "- -";
@@ -804,8 +793,6 @@ namespace ColorCombo
 				}
 				if (celsius)
 				{
-					temp = Convert.ToInt32(ds.Tables[2].Rows[rw]["tmp"]);
-					temp = Convert.ToInt32((temp - 32) / 1.8f);
 					lblTodayHigh2.Text = "High: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[0]["tmp"])) + "C";
 					lblTodayLow2.Text = "Low: " + ConvertToCelsius(Convert.ToInt32(ds.Tables[2].Rows[1]["tmp"])) + "C";
 				}
