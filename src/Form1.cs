@@ -479,8 +479,8 @@ namespace ColorCombo
 							 ds.Tables[3].Rows[0]["t"] + "\n" +
 							 "Wind: " + ds.Tables[3].Rows[0]["s"] + " " + ds.Tables[3].Rows[0]["t"] + " \n" +
 							 "Humidity " + ds.Tables[3].Rows[0]["hmid"] + "%" + "\n" +
-							 "Barometer " + bm.Substring(0, 5) + " hPa" + "\n" +
-							 "Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°C" + "\n" + 
+							 "Barometer " + Math.Round(Conversion.Val(bm.Substring(0, 5)) * 33.8639) + " hPa" + "\n" +
+							 "Dewpoint " + ConvertToCelsius(Convert.ToInt32(ds.Tables[3].Rows[0]["dewp"])) + "°C" + "\n" + 
 							 "Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles" + "\n" +
 							String.Format("Sunrise {0}, Sunset {1}", MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
@@ -701,8 +701,8 @@ namespace ColorCombo
 				ds.Tables[3].Rows[0]["t"] + "\n" +
 				"Wind: " + ds.Tables[3].Rows[0]["s"] + " " + ds.Tables[3].Rows[0]["t"] + " \n" +
 				"Humidity " + ds.Tables[3].Rows[0]["hmid"] + "%" + "\n" +
-				"Barometer " + ds.Tables[3].Rows[0]["bar_man"] + " hPa" + "\n" +
-				"Dewpoint " + ds.Tables[3].Rows[0]["dewp"] + "°C" + "\n" +
+				"Barometer " + Math.Round(Conversion.Val(ds.Tables[3].Rows[0]["bar_man"].ToString()) * 33.8639) + " hPa" + "\n" +
+				"Dewpoint " + ConvertToCelsius(Convert.ToInt32(ds.Tables[3].Rows[0]["dewp"])) + "°C" + "\n" +
 				"Visibility " + ds.Tables[3].Rows[0]["vis"] + " miles\n" + 
 				String.Format("Sunrise {0}, Sunset {1}",MySettings.sunRise, MySettings.sunSet),PicCondition);
 				}
@@ -1323,7 +1323,7 @@ namespace ColorCombo
 		{
 				DateTime dt = System.DateTime.Now;
 				
-				PowerStatus pw = SystemInformation.PowerStatus;
+				PowerStatus pw = PowerSupply.Status;
 				String minVal;
 				String xType = "";
 				try

@@ -14,6 +14,7 @@ namespace ColorCombo
 		private ColorCombo.Properties.Settings MySettings = global::ColorCombo.Properties.Settings.Default;
 		private int oldX;
 		private int oldY;
+		private Label lblTemp = new Label();
 
 		public TempMove()
 		{
@@ -23,10 +24,8 @@ namespace ColorCombo
 			MaximizeBox = false;
 			MinimizeBox = false;
 			ClientSize = new Size(260, 170);
-			Label lblTemp = new Label();
 			lblTemp.SetBounds(12, 8, 236, 22);
 			lblTemp.TextAlign = ContentAlignment.MiddleCenter;
-			lblTemp.Text = "Current Temperature: " + MySettings.CurrentTemp;
 			Controls.Add(lblTemp);
 			AddMoveButton("Up", 92, 36, 0, -1);
 			AddMoveButton("Left", 12, 70, -1, 0);
@@ -62,6 +61,7 @@ namespace ColorCombo
 		{
 			oldX = MySettings.tempX;
 			oldY = MySettings.TempY;
+			lblTemp.Text = "Current Temperature: " + MySettings.CurrentTemp;
 			MySettings.MovingTemp = true;
 			base.OnLoad(e);
 		}

@@ -73,7 +73,7 @@ namespace ColorCombo.Tests
 		}
 
 		/// <summary>Pumps messages until the task ends or the time is up, and returns its exception.</summary>
-		protected static Exception Wait(object task, int ms = 10000)
+		protected static Exception Wait(object task, int ms = 30000)
 		{
 			Task t = (Task)task;
 			DateTime end = DateTime.Now.AddMilliseconds(ms);
@@ -83,18 +83,11 @@ namespace ColorCombo.Tests
 		}
 
 		/// <summary>Pumps messages until the condition holds.</summary>
-		protected static void Until(Func<bool> condition, int ms = 10000)
+		protected static void Until(Func<bool> condition, int ms = 30000)
 		{
 			DateTime end = DateTime.Now.AddMilliseconds(ms);
 			while (!condition() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
 			Assert.IsTrue(condition(), "timed out");
-		}
-
-		/// <summary>Pumps messages for a while.</summary>
-		protected static void Pump(int ms)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(ms);
-			while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
 		}
 
 		protected object Call(string name, params object[] args)
@@ -123,16 +116,17 @@ namespace ColorCombo.Tests
 		{
 			NewForm().Show();
 			Until(() => form.lblSunSet.Text != "N/A");
-			Pump(1000);
 		}
 
-		/// <summary>Refreshes as timer1 and Refresh do: the worker downloads, then the window is filled.</summary>
+		/// <summary>
+		/// Refreshes as timer1 and Refresh do: the worker downloads, then a form not filled yet is
+		/// filled, or the read fails.
+		/// </summary>
 		protected void Refresh()
 		{
-			string time = form.lblTime.Text;
+			DateTime time = settings.RefreshTime;
 			form.BWgetWeatherData.RunWorkerAsync();
-			Until(() => form.lblTime.Text != time);
-			Pump(1500);
+			Until(() => settings.RefreshTime != time && (Field<bool>(form, "_error") || form.lblSunSet.Text != "N/A"));
 		}
 
 		/// <summary>

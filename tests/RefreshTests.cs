@@ -47,11 +47,11 @@ namespace ColorCombo.Tests
 			NewForm().Show();
 			Until(() => form.lblCurrentTmp.Text == "41°F");
 			Call("celsiusToolStripMenuItem_Click", null, EventArgs.Empty);
-			Until(() => form.lblCurrentTmp.Text == "5°C");
-			Pump(500);
+			Until(() => form.lblCurrentTmp.Text == "5°C" && form.lblDewPoint.Text == "-4°C");
 			Assert.AreEqual("2°C", form.lblFeelsLike.Text);
 			Assert.AreEqual("-4°C", form.lblDewPoint.Text);
 			Assert.AreEqual("1020 mb. rising", form.lblBarometer.Text);
+			StringAssert.Contains("Barometer 1020 hPa\nDewpoint -4°C\n", Field<Label>(Field<Popup>(form, "pop"), "lblReport").Text);
 			Assert.AreEqual("High: -1C", form.lblTodayHigh2.Text);
 			Assert.AreEqual("Low: -4C", form.lblTodayLow2.Text);
 			Assert.AreEqual("High: 3C", form.lblDay1High.Text);
@@ -71,9 +71,9 @@ namespace ColorCombo.Tests
 			settings.LocationCode = "USZZ0000";
 			form.lblCurrentTmp.Text = "50°F";
 			Refresh();
+			Until(() => Field<bool>(form, "_error"));
 			Assert.AreEqual("50°F", form.lblCurrentTmp.Text);
 			Assert.AreEqual("High: 38F", form.lblDay1High.Text);
-			Assert.IsTrue(Field<bool>(form, "_error"));
 			foreach (Form open in Application.OpenForms) { Assert.IsFalse(open is Messages && open.Visible); }
 		}
 	}

@@ -57,6 +57,23 @@ namespace ColorCombo.Tests
 		}
 
 		[Test]
+		public void Timer3AnnouncesTheTimeTheDayAndTheBattery()
+		{
+			PlaceIsSet();
+			NewForm();
+			TextWriter console = Console.Out;
+			StringWriter spoken = new StringWriter();
+			Console.SetOut(spoken);
+			try
+			{
+				Call("timer3_Tick", null, EventArgs.Empty);
+				Until(() => spoken.ToString().Contains("SPEAK: Good "));
+			}
+			finally { Console.SetOut(console); }
+			StringAssert.IsMatch("SPEAK: Good (Morning|Afternoon|Evening)!\\. It's \\d+:\\d\\d, " + DateTime.Now.ToString("dddd") + " and 100%", spoken.ToString());
+		}
+
+		[Test]
 		public void MutedHourIsSilent()
 		{
 			PlaceIsSet();

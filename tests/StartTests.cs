@@ -13,7 +13,7 @@ namespace ColorCombo.Tests
 			string text = null;
 			Answer(m => { text = ((Messages)m).myText; m.DialogResult = DialogResult.No; });
 			NewForm().Show();
-			Pump(1500);
+			Until(() => text != null && !Field<Messages>(form, "_messages").Visible);
 			StringAssert.StartsWith("This is the first time using Weather Center!", text);
 			Assert.IsTrue(settings.NewInstall);
 			Assert.IsFalse(form.timer1.Enabled);

@@ -57,17 +57,21 @@ namespace ColorCombo.Tests
 		public void TempMoveKeepsThePlaceOnOkAndPutsItBackOnCancel()
 		{
 			NewForm();
+			form.lblCurrentTmp.Text = "41°F";
 			foreach (DialogResult answer in new[] { DialogResult.OK, DialogResult.Cancel })
 			{
 				bool moving = false;
+				string shown = null;
 				Answer(f =>
 				{
 					moving = settings.MovingTemp;
+					shown = f.Controls[0].Text;
 					foreach (Control c in f.Controls) { if (c.Text == "Right" || c.Text == "Down") ((Button)c).PerformClick(); }
 					f.DialogResult = answer;
 				});
 				Call("adjustTemperatureIconToolStripMenuItem_Click", null, EventArgs.Empty);
 				Assert.IsTrue(moving);
+				Assert.AreEqual("Current Temperature: 41°F", shown);
 				Assert.IsFalse(settings.MovingTemp);
 			}
 			settings.Reload();
