@@ -21,6 +21,21 @@ namespace ColorCombo.Tests
 			return (string)Get("Speak_Text");
 		}
 
+		/// <summary>Runs the action and returns what the voice stand-in printed, once it has printed the given text.</summary>
+		private string Spoken(Action action, string until)
+		{
+			TextWriter console = Console.Out;
+			StringWriter spoken = new StringWriter();
+			Console.SetOut(spoken);
+			try
+			{
+				action();
+				Until(() => spoken.ToString().Contains(until));
+			}
+			finally { Console.SetOut(console); }
+			return spoken.ToString();
+		}
+
 		[Test]
 		public void ReportHoldsTheTickedPartsAndTheVoiceSpeaksIt()
 		{
@@ -31,29 +46,22 @@ namespace ColorCombo.Tests
 			settings.SpeakUV = false;
 			Start();
 			Set("mTimeIs", 0);
-			TextWriter console = Console.Out;
-			StringWriter spoken = new StringWriter();
-			Console.SetOut(spoken);
-			try
-			{
-				string report = Tick(10, 15);
-				StringAssert.Contains("The current time is <context ID = \"time\">10:15</context>", report);
-				StringAssert.Contains("This is your local weather for Springfield. ", report);
-				StringAssert.Contains("Current conditions  Partly Cloudy. ", report);
-				StringAssert.Contains("The temperature is <context ID = \"number_cardinal\">41</context> degrees. ", report);
-				StringAssert.Contains("It feels like <context ID = \"number_cardinal\">36</context> degrees. ", report);
-				StringAssert.Contains("The dew point is 25°. ", report);
-				StringAssert.Contains("The visibility is 10 miles. ", report);
-				StringAssert.Contains("<context ID = \"number_decimal\">30.12</context>  inches, and <partofsp part=\"verb\"> rising</partofsp>", report);
-				StringAssert.Contains("The ultra violet index is moderate with a value of <context ID = \"number_cardinal\">3</context>. ", report);
-				StringAssert.Contains("Today's forecast, Mostly Cloudy, with a High of  30. Chance of Precipitation 10%. ", report);
-				StringAssert.Contains("Tonight's forecast, Snow Showers, with a Low of  24. ", report);
-				StringAssert.DoesNotContain("humidity", report);
-				StringAssert.DoesNotContain("An ultra violet index reading", report);
-				Until(() => spoken.ToString().Contains("This concludes the current local weather"));
-				StringAssert.Contains("SPEAK: " + report, spoken.ToString());
-			}
-			finally { Console.SetOut(console); }
+			string report = null;
+			string spoken = Spoken(() => report = Tick(10, 15), "This concludes the current local weather");
+			StringAssert.Contains("The current time is <context ID = \"time\">10:15</context>", report);
+			StringAssert.Contains("This is your local weather for Springfield. ", report);
+			StringAssert.Contains("Current conditions  Partly Cloudy. ", report);
+			StringAssert.Contains("The temperature is <context ID = \"number_cardinal\">41</context> degrees. ", report);
+			StringAssert.Contains("It feels like <context ID = \"number_cardinal\">36</context> degrees. ", report);
+			StringAssert.Contains("The dew point is 25°. ", report);
+			StringAssert.Contains("The visibility is 10 miles. ", report);
+			StringAssert.Contains("<context ID = \"number_decimal\">30.12</context>  inches, and <partofsp part=\"verb\"> rising</partofsp>", report);
+			StringAssert.Contains("The ultra violet index is moderate with a value of <context ID = \"number_cardinal\">3</context>. ", report);
+			StringAssert.Contains("Today's forecast, Mostly Cloudy, with a High of  30. Chance of Precipitation 10%. ", report);
+			StringAssert.Contains("Tonight's forecast, Snow Showers, with a Low of  24. ", report);
+			StringAssert.DoesNotContain("humidity", report);
+			StringAssert.DoesNotContain("An ultra violet index reading", report);
+			StringAssert.Contains("SPEAK: " + report, spoken);
 		}
 
 		[Test]
@@ -61,16 +69,8 @@ namespace ColorCombo.Tests
 		{
 			PlaceIsSet();
 			NewForm();
-			TextWriter console = Console.Out;
-			StringWriter spoken = new StringWriter();
-			Console.SetOut(spoken);
-			try
-			{
-				Call("timer3_Tick", null, EventArgs.Empty);
-				Until(() => spoken.ToString().Contains("SPEAK: Good "));
-			}
-			finally { Console.SetOut(console); }
-			StringAssert.IsMatch("SPEAK: Good (Morning|Afternoon|Evening)!\\. It's \\d+:\\d\\d, " + DateTime.Now.ToString("dddd") + " and 100%", spoken.ToString());
+			string spoken = Spoken(() => Call("timer3_Tick", null, EventArgs.Empty), "SPEAK: Good ");
+			StringAssert.IsMatch("SPEAK: Good (Morning|Afternoon|Evening)!\\. It's \\d+:\\d\\d, " + DateTime.Now.ToString("dddd") + " and 100%", spoken);
 		}
 
 		[Test]
