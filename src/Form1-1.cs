@@ -168,7 +168,7 @@ namespace ColorCombo
           // as dates and times, not as digits.
           this.Speak_Text = this.Speak_Text + "Currently there is a <EMPH>" + title + ", " + evnt + " <silence msec=\"500\"/> effective <context ID = \"date_mdy\">"
             + MySettings.SpeakEffectivetime.ToShortDateString() + "</context> , <context ID = \"time\">"
-            + MySettings.SpeakEffectivetime.ToShortTimeString() + " , valid until <context ID = \"date_mdy\">"
+            + MySettings.SpeakEffectivetime.ToShortTimeString() + "</context> , valid until <context ID = \"date_mdy\">"
             + MySettings.SpeakExpiretime.ToShortDateString() + "</context> , <context ID = \"time\">"
             + MySettings.SpeakExpiretime.ToShortTimeString() + "</context></EMPH>. ";
         }

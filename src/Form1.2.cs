@@ -90,14 +90,11 @@ namespace ColorCombo
             TempMove move = new TempMove();
             MySettings.CurrentTemp = this.lblCurrentTmp.Text;
             this.timer2.Enabled = true;
-            DialogResult result = move.ShowDialog();
-            // timer2 is stopped only when the dialog is confirmed with OK. The icon is redrawn
-            // only on OK.
-            if (result == DialogResult.OK)
-            {
-                this.timer2.Enabled = false;
-                this.loadTemp();
-            }
+            move.ShowDialog();
+            // timer2 is stopped when the dialog closes, with OK or Cancel, and the icon is redrawn
+            // at the place the dialog kept.
+            this.timer2.Enabled = false;
+            this.loadTemp();
             move.Dispose();
         }
 
@@ -874,10 +871,11 @@ namespace ColorCombo
             }
             else
             {
+                string office = this.tmp;
                 this.GetMyRegion();
-                // GetMyRegion overwrites tmp with the state code, so the office code is reloaded
-                // from settings here before the region lookups compare against it.
-                this.tmp = MySettings.LocalNOAA;
+                // GetMyRegion overwrites tmp with the state code, so the office code chosen above
+                // is put back here before the region lookups compare against it.
+                this.tmp = office;
                 if (this.myRegion == "CR")
                 {
                     this.CentralRegion();
@@ -1077,6 +1075,22 @@ namespace ColorCombo
                 this.myRegion = "ER";
             }
             else if (((str = this.tmp) != null) && (str == "WV"))
+            {
+                this.myRegion = "ER";
+            }
+            else if (((str = this.tmp) != null) && (str == "CT"))
+            {
+                this.myRegion = "ER";
+            }
+            else if (((str = this.tmp) != null) && (str == "RI"))
+            {
+                this.myRegion = "ER";
+            }
+            else if (((str = this.tmp) != null) && (str == "NH"))
+            {
+                this.myRegion = "ER";
+            }
+            else if (((str = this.tmp) != null) && (str == "DE"))
             {
                 this.myRegion = "ER";
             }

@@ -382,11 +382,14 @@ namespace ColorCombo
                 tmpstr = "0" + tmpstr;
             }
             graphics.DrawString(tmpstr, myFont, brush, (float)MySettings.tempX, (float)MySettings.TempY);
-            // The icon is built from a GDI handle that this method creates. The handle is
-            // destroyed after the icon is assigned, to release it on every redraw.
+            graphics.Dispose();
+            // The icon is built from a GDI handle that this method creates. The handle, the bitmap
+            // and the brush are released after the icon is assigned, on every redraw.
             hIcon = bitmap.GetHicon();
             icon = Icon.FromHandle(hIcon);
             notifyIcon1.Icon = icon;
+            bitmap.Dispose();
+            brush.Dispose();
             SafeNativeMethods.DestroyIcon(hIcon);
             await TaskEx.Delay(0);
         }
@@ -419,10 +422,9 @@ namespace ColorCombo
             {
                 cnvt1 = DateTime.Parse(MySettings.ExpireDate);
                 ts = cnvt1 - DateTime.Now;
-                // The alert is cleared only when the days, hours and minutes of the remaining time
-                // are all negative. Expiry within the last hour, such as -0:30, does not clear it
-                // yet.
-                if (ts.Hours < 0 && ts.Minutes < 0 && ts.Days < 0)
+                // The alert is cleared once the remaining time is negative, that is, once the
+                // expiry has passed.
+                if (ts < TimeSpan.Zero)
                 {
                     MySettings.PopExpired = true;
                     toolStripStatusLabel1.BackColor = BackColor;
@@ -492,21 +494,17 @@ namespace ColorCombo
                 lblMoon.Text = lblMoon.Text;
                 label11.Text = TimeOfDay(lct.Hour);
             }
-            // Today's day length minus the stored one. With 12:05 stored and 12:03 today, the
-            // difference is 00:02:00.
+            // Today's day length minus the stored one. With 12:03 stored and 12:05 today, the
+            // difference is 2 minutes.
             Mt = DateTime.Parse(lblSunSet.Text).TimeOfDay.Subtract(DateTime.Parse(lblSunRise.Text).TimeOfDay);
             TimeSpan savedDayLength = DateTime.Parse(MySettings.sunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.sunRise).TimeOfDay);
-            TimeSpan lightDifference = savedDayLength.Subtract(Mt);
-            lblLightDiff.Text = lightDifference.ToString();
-            // The sign decides the wording. Stripping every '0' and ':' turns "00:02:00" into "2",
-            // which becomes "+2 Minutes", and "-00:02:00" becomes "-2 Minutes". Stripping all
-            // zeros also turns 10 minutes into "1". An all-zero span strips to empty, never "0",
-            // so it shows as "+ Minutes".
+            TimeSpan lightDifference = Mt.Subtract(savedDayLength);
+            lblLightDiff.Text = ((int)lightDifference.TotalMinutes).ToString();
+            // The sign decides the wording: "2" becomes "+2 Minutes", "-2" becomes "-2 Minutes",
+            // and "0" becomes "No Change".
             index = lblLightDiff.Text.IndexOf("-");
             if (index == -1)
             {
-                lblLightDiff.Text = Strings.Replace(lblLightDiff.Text, "0", "", 1, lblLightDiff.Text.Length, CompareMethod.Binary);
-                lblLightDiff.Text = Strings.Replace(lblLightDiff.Text, ":", "", 1, lblLightDiff.Text.Length, CompareMethod.Binary);
                 if (lblLightDiff.Text == "0")
                 {
                     lblLightDiff.Text = "No Change";
@@ -515,17 +513,13 @@ namespace ColorCombo
                 {
                     lblLightDiff.Text = "+1 Minute";
                 }
-                // This also wraps "No Change", because that check runs earlier and its result is
-                // not excluded here.
-                if (lblLightDiff.Text != "+1 Minute")
+                if (lblLightDiff.Text != "+1 Minute" && lblLightDiff.Text != "No Change")
                 {
                     lblLightDiff.Text = "+" + lblLightDiff.Text + " Minutes";
                 }
             }
             if (index != -1)
             {
-                lblLightDiff.Text = Strings.Replace(lblLightDiff.Text, "0", "", 1, lblLightDiff.Text.Length, CompareMethod.Binary);
-                lblLightDiff.Text = Strings.Replace(lblLightDiff.Text, ":", "", 1, lblLightDiff.Text.Length, CompareMethod.Binary);
                 if (lblLightDiff.Text == "0")
                 {
                     lblLightDiff.Text = "No Change";

@@ -583,25 +583,25 @@ namespace ColorCombo
 					lblDay2Low.Text = "Low: " + ds.Tables[49].Rows[1]["low"] + "F";
 					lblDay3Low.Text = "Low: " + ds.Tables[49].Rows[2]["low"] + "F";
 				}
-				// The UV bands are 0–2, 3–5, 6–7, 8–10 and 11+; uv_index must already be an int in
-				// the DataSet, or the cast throws.
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 3)
+				// The UV bands are 0–2, 3–5, 6–7, 8–10 and 11+; uv_index is converted, since a feed
+				// read without a schema holds it as text.
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 3)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for \nunprotected skin or eyes", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 6 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 2)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 6 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 2)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 8 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 5)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 8 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 5)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 11 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 7)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 11 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 7)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) > 10)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 10)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
@@ -646,23 +646,23 @@ namespace ColorCombo
 					temp = Convert.ToInt32((temp - 32) / 1.8f);
 					lblDay3Low.Text = "Low: " + Convert.ToString(temp) + "C";
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 3)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 3)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nThere is no need for\nunprotected skin or eyes", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 6 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 2)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 6 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 2)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 8 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 5)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 8 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 5)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nSeek shade, wear protective\nclothing and sunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) < 11 && ((int)(ds.Tables[46].Rows[0]["uv_index"])) > 7)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) < 11 && Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 7)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
-				if (((int)(ds.Tables[46].Rows[0]["uv_index"])) > 10)
+				if (Convert.ToInt32(ds.Tables[46].Rows[0]["uv_index"]) > 10)
 				{
 					pop.SetTextToLabel("UV Index " + ds.Tables[46].Rows[0]["uv_index"] + "\nRisk Level " + ds.Tables[46].Rows[0]["uv_risk"] + "\n" + ds.Tables[46].Rows[0]["uv_desc"] + "\nMinimize time in the sun and seek shade.\nWear protective clothing and\nsunscreen", PicCondition);
 				}
@@ -1172,6 +1172,8 @@ namespace ColorCombo
 				Bitmap myIcon = new Bitmap(16, 16);
 				Graphics myGraphic = Graphics.FromImage(myIcon);
 				Brush myBrush = new SolidBrush(MySettings.TempColor);
+				Brush colorBrush = myBrush;
+				IntPtr myHandle = IntPtr.Zero;
 				//
 				//  Adjust Transparent backColor to White
 				//
@@ -1192,6 +1194,7 @@ namespace ColorCombo
 				}
 				myGraphic.DrawString(temp2.ToString(), myFont, myBrush, myPoint);
 				myGraphic.Dispose();
+				colorBrush.Dispose();
 				//
 				//  Timer4 adds New Storm Alert
 				//
@@ -1199,7 +1202,7 @@ namespace ColorCombo
 				{
 					if (warningico == 1 && MySettings.showWarningIcon)
 					{
-						notifyIcon1.Icon = Icon.FromHandle(myIcon.GetHicon());
+						notifyIcon1.Icon = Icon.FromHandle(myHandle = myIcon.GetHicon());
 					}
 				}
 				else
@@ -1207,8 +1210,12 @@ namespace ColorCombo
 				//
 					//  Remove Storm Alert
 					//
-					notifyIcon1.Icon = Icon.FromHandle(myIcon.GetHicon());
+					notifyIcon1.Icon = Icon.FromHandle(myHandle = myIcon.GetHicon());
 				}
+				// The bitmap and the icon handle are released once the icon is assigned, as in
+				// loadTemp.
+				myIcon.Dispose();
+				SafeNativeMethods.DestroyIcon(myHandle);
 			}
 			catch (Exception)
 			{

@@ -59,6 +59,12 @@ namespace ColorCombo.Tests
 			Assert.AreEqual("", settings.AlertDescription);
 			Assert.IsTrue(settings.AlertAcknowledged);
 			Assert.AreEqual("No Active Alerts for Sangamon County At This Time", form.toolStripStatusLabel1.Text);
+			// loadWeatherInfo clears an alert by its ExpireDate, here two hours past.
+			AlertIsStored(DateTime.Now.AddHours(-2));
+			form.lblSunRise.Text = "7:12 AM";
+			Assert.IsNull(Wait(Call("loadWeatherInfo")));
+			Assert.AreEqual("", settings.AlertDescription);
+			Assert.AreEqual("No Active Alerts for Springfield at this time.", form.toolStripStatusLabel1.Text);
 		}
 
 		[Test]

@@ -82,6 +82,12 @@ namespace ColorCombo.Tests
 			Assert.AreEqual("http://pafg.arh.noaa.gov/", Office("AK", "akz"));
 			Assert.AreEqual("http://www.prh.noaa.gov/pr/hnl", Office("HI", "hfo"));
 			Assert.AreEqual("http://www.prh.noaa.gov/pr/hnl", settings.NOAAlink);
+			foreach (string[] place in new[] { new[] { "CT", "okx" }, new[] { "RI", "box" }, new[] { "NH", "gyx" }, new[] { "DE", "phi" } })
+			{
+				Office("IL", "ilx");
+				Assert.AreEqual("http://www.erh.noaa.gov/er/" + place[1], Office(place[0], place[1]), place[0]);
+			}
+			Assert.AreEqual("http://www.erh.noaa.gov/er/lwx", Office("DC", ""));
 		}
 
 		[Test]

@@ -46,10 +46,16 @@ namespace ColorCombo.Tests
 			settings.SpeakUV = false;
 			Start();
 			Set("mTimeIs", 0);
+			// An active alert, as SpeakTime_Tick marks it while the status label is red.
+			settings.PopExpired = false;
+			settings.AlertTitle = "Winter Storm Warning";
+			settings.SpeakEffectivetime = DateTime.Now;
 			string report = null;
 			string spoken = Spoken(() => report = Tick(10, 15), "This concludes the current local weather");
 			StringAssert.Contains("The current time is <context ID = \"time\">10:15</context>", report);
 			StringAssert.Contains("This is your local weather for Springfield. ", report);
+			StringAssert.Contains("Currently there is a <EMPH>Winter Storm Warning", report);
+			StringAssert.Contains("<context ID = \"time\">" + settings.SpeakEffectivetime.ToShortTimeString() + "</context> , valid until", report);
 			StringAssert.Contains("Current conditions  Partly Cloudy. ", report);
 			StringAssert.Contains("The temperature is <context ID = \"number_cardinal\">41</context> degrees. ", report);
 			StringAssert.Contains("It feels like <context ID = \"number_cardinal\">36</context> degrees. ", report);
