@@ -494,11 +494,11 @@ namespace ColorCombo
                 lblMoon.Text = lblMoon.Text;
                 label11.Text = TimeOfDay(lct.Hour);
             }
-            // Today's day length minus the stored one. With 12:03 stored and 12:05 today, the
-            // difference is 2 minutes.
+            // The stored day length, shown as Daylight Tomorrow, minus today's. With 12:05 stored
+            // and 12:03 today, the difference is 2 minutes.
             Mt = DateTime.Parse(lblSunSet.Text).TimeOfDay.Subtract(DateTime.Parse(lblSunRise.Text).TimeOfDay);
             TimeSpan savedDayLength = DateTime.Parse(MySettings.sunSet).TimeOfDay.Subtract(DateTime.Parse(MySettings.sunRise).TimeOfDay);
-            TimeSpan lightDifference = Mt.Subtract(savedDayLength);
+            TimeSpan lightDifference = savedDayLength.Subtract(Mt);
             lblLightDiff.Text = ((int)lightDifference.TotalMinutes).ToString();
             // The sign decides the wording: "2" becomes "+2 Minutes", "-2" becomes "-2 Minutes",
             // and "0" becomes "No Change".
