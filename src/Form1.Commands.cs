@@ -258,156 +258,155 @@ namespace ColorCombo
         /// </summary>
         private void CentralRegion()
         {
-            string str;
-            if (((str = this.tmp) != null) && (str == "den"))
+            if (this.tmp == "den")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "gjt"))
+            else if (this.tmp == "gjt")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pub"))
+            else if (this.tmp == "pub")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ilx"))
+            else if (this.tmp == "ilx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lot"))
+            else if (this.tmp == "lot")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ind"))
+            else if (this.tmp == "ind")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "iwx"))
+            else if (this.tmp == "iwx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "dmx"))
+            else if (this.tmp == "dmx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "dvn"))
+            else if (this.tmp == "dvn")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ddc"))
+            else if (this.tmp == "ddc")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "gld"))
+            else if (this.tmp == "gld")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "top"))
+            else if (this.tmp == "top")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ict"))
+            else if (this.tmp == "ict")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "jkl"))
+            else if (this.tmp == "jkl")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lmk"))
+            else if (this.tmp == "lmk")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pah"))
+            else if (this.tmp == "pah")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "dtx"))
+            else if (this.tmp == "dtx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "grr"))
+            else if (this.tmp == "grr")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mqt"))
+            else if (this.tmp == "mqt")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "apx"))
+            else if (this.tmp == "apx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "dlh"))
+            else if (this.tmp == "dlh")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mpx"))
+            else if (this.tmp == "mpx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "eax"))
+            else if (this.tmp == "eax")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sgf"))
+            else if (this.tmp == "sgf")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lsx"))
+            else if (this.tmp == "lsx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "gid"))
+            else if (this.tmp == "gid")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lbf"))
+            else if (this.tmp == "lbf")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "oax"))
+            else if (this.tmp == "oax")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "bis"))
+            else if (this.tmp == "bis")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "fgf"))
+            else if (this.tmp == "fgf")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "abr"))
+            else if (this.tmp == "abr")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "unr"))
+            else if (this.tmp == "unr")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "fsd"))
+            else if (this.tmp == "fsd")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "grb"))
+            else if (this.tmp == "grb")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "arx"))
+            else if (this.tmp == "arx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mkx"))
+            else if (this.tmp == "mkx")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "cys"))
+            else if (this.tmp == "cys")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "riw"))
+            else if (this.tmp == "riw")
             {
                 this.myOffice = "http://www.crh.noaa.gov/" + this.tmp;
             }
@@ -419,98 +418,97 @@ namespace ColorCombo
         /// </summary>
         private void EasternRegion()
         {
-            string str;
-            if (((str = this.tmp) != null) && (str == "rlx"))
+            if (this.tmp == "rlx")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "akq"))
+            else if (this.tmp == "akq")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "rnk"))
+            else if (this.tmp == "rnk")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lwx"))
+            else if (this.tmp == "lwx")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "btv"))
+            else if (this.tmp == "btv")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "gsp"))
+            else if (this.tmp == "gsp")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "cae"))
+            else if (this.tmp == "cae")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pbz"))
+            else if (this.tmp == "pbz")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "phi"))
+            else if (this.tmp == "phi")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ctp"))
+            else if (this.tmp == "ctp")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "cle"))
+            else if (this.tmp == "cle")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "iln"))
+            else if (this.tmp == "iln")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ilm"))
+            else if (this.tmp == "ilm")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "rah"))
+            else if (this.tmp == "rah")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mhx"))
+            else if (this.tmp == "mhx")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "okx"))
+            else if (this.tmp == "okx")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "bgm"))
+            else if (this.tmp == "bgm")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "aly"))
+            else if (this.tmp == "aly")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "box"))
+            else if (this.tmp == "box")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "gyx"))
+            else if (this.tmp == "gyx")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "car"))
+            else if (this.tmp == "car")
             {
                 this.myOffice = "http://www.erh.noaa.gov/er/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "chs"))
+            else if (this.tmp == "chs")
             {
                 // These two offices use the host without the "/er/" segment, unlike the rest of
                 // this table.
                 this.myOffice = "http://www.erh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "buf"))
+            else if (this.tmp == "buf")
             {
                 this.myOffice = "http://www.erh.noaa.gov/" + this.tmp;
             }
@@ -522,133 +520,132 @@ namespace ColorCombo
         /// </summary>
         private void SouthernRegion()
         {
-            string str;
-            if (((str = this.tmp) != null) && (str == "bmx"))
+            if (this.tmp == "bmx")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "hun"))
+            else if (this.tmp == "hun")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mob"))
+            else if (this.tmp == "mob")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lzk"))
+            else if (this.tmp == "lzk")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "jax"))
+            else if (this.tmp == "jax")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "eye"))
+            else if (this.tmp == "eye")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mlb"))
+            else if (this.tmp == "mlb")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "tlh"))
+            else if (this.tmp == "tlh")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "tbw"))
+            else if (this.tmp == "tbw")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ffc"))
+            else if (this.tmp == "ffc")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lch"))
+            else if (this.tmp == "lch")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lix"))
+            else if (this.tmp == "lix")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "shv"))
+            else if (this.tmp == "shv")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "jan"))
+            else if (this.tmp == "jan")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "abq"))
+            else if (this.tmp == "abq")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "oun"))
+            else if (this.tmp == "oun")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sju"))
+            else if (this.tmp == "sju")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mrx"))
+            else if (this.tmp == "mrx")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "meg"))
+            else if (this.tmp == "meg")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "bna"))
+            else if (this.tmp == "bna")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ama"))
+            else if (this.tmp == "ama")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ewx"))
+            else if (this.tmp == "ewx")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "bro"))
+            else if (this.tmp == "bro")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "crp"))
+            else if (this.tmp == "crp")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "fwd"))
+            else if (this.tmp == "fwd")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "elp"))
+            else if (this.tmp == "elp")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "hgx"))
+            else if (this.tmp == "hgx")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lub"))
+            else if (this.tmp == "lub")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "maf"))
+            else if (this.tmp == "maf")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sjt"))
+            else if (this.tmp == "sjt")
             {
                 this.myOffice = "http://www.srh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mfl"))
+            else if (this.tmp == "mfl")
             {
                 // This office uses a fixed path that does not follow the host + code pattern.
                 this.myOffice = "http://www.srh.noaa.gov/mfl/newpage/";
             }
-            else if (((str = this.tmp) != null) && (str == "tul"))
+            else if (this.tmp == "tul")
             {
                 // The page path here is a name, not the three-letter code.
                 this.myOffice = "http://www.srh.noaa.gov/tulsa/";
@@ -661,92 +658,91 @@ namespace ColorCombo
         /// </summary>
         private void WesternRegion()
         {
-            string str;
-            if (((str = this.tmp) != null) && (str == "psr"))
+            if (this.tmp == "psr")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "eka"))
+            else if (this.tmp == "eka")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lox"))
+            else if (this.tmp == "lox")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sto"))
+            else if (this.tmp == "sto")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sgx"))
+            else if (this.tmp == "sgx")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mtr"))
+            else if (this.tmp == "mtr")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "hnx"))
+            else if (this.tmp == "hnx")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "boi"))
+            else if (this.tmp == "boi")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pih"))
+            else if (this.tmp == "pih")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "byz"))
+            else if (this.tmp == "byz")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "ggw"))
+            else if (this.tmp == "ggw")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "tfx"))
+            else if (this.tmp == "tfx")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mso"))
+            else if (this.tmp == "mso")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "lkn"))
+            else if (this.tmp == "lkn")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "vef"))
+            else if (this.tmp == "vef")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "rev"))
+            else if (this.tmp == "rev")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "mfr"))
+            else if (this.tmp == "mfr")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pdt"))
+            else if (this.tmp == "pdt")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "pqr"))
+            else if (this.tmp == "pqr")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "slc"))
+            else if (this.tmp == "slc")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "sew"))
+            else if (this.tmp == "sew")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
-            else if (((str = this.tmp) != null) && (str == "otx"))
+            else if (this.tmp == "otx")
             {
                 this.myOffice = "http://www.wrh.noaa.gov/" + this.tmp;
             }
@@ -754,7 +750,7 @@ namespace ColorCombo
             {
                 // Any code not matched above leaves myOffice unchanged, which is empty when called
                 // from GetNOAAoffice.
-                if (((str = this.tmp) == null) || (str != "twc"))
+                if (this.tmp != "twc")
                 {
                     return;
                 }
@@ -777,76 +773,75 @@ namespace ColorCombo
         /// </summary>
         private void AlaskaRegion()
         {
-            string str;
-            if (((str = this.tmp) != null) && (str == "abc"))
+            if (this.tmp == "abc")
             {
                 this.myOffice = "http://pafc.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "akc"))
+            else if (this.tmp == "akc")
             {
                 this.myOffice = "http://pafc.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "ahg"))
+            else if (this.tmp == "ahg")
             {
                 this.myOffice = "http://pafc.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "afc"))
+            else if (this.tmp == "afc")
             {
                 this.myOffice = "http://pafc.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "aer"))
+            else if (this.tmp == "aer")
             {
                 this.myOffice = "http://pafc.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "apd"))
+            else if (this.tmp == "apd")
             {
                 this.myOffice = "http://pafg.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "akz"))
+            else if (this.tmp == "akz")
             {
                 this.myOffice = "http://pafg.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "acg"))
+            else if (this.tmp == "acg")
             {
                 this.myOffice = "http://pajk.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "aih"))
+            else if (this.tmp == "aih")
             {
                 this.myOffice = "http://pajk.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "ajk"))
+            else if (this.tmp == "ajk")
             {
                 this.myOffice = "http://pajk.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "ant"))
+            else if (this.tmp == "ant")
             {
                 this.myOffice = "http://pant.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "ann"))
+            else if (this.tmp == "ann")
             {
                 this.myOffice = "http://pant.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "aya"))
+            else if (this.tmp == "aya")
             {
                 this.myOffice = "http://paya.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "yak"))
+            else if (this.tmp == "yak")
             {
                 this.myOffice = "http://paya.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "avw"))
+            else if (this.tmp == "avw")
             {
                 this.myOffice = "http://pavw.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "vws"))
+            else if (this.tmp == "vws")
             {
                 this.myOffice = "http://pavw.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "abe"))
+            else if (this.tmp == "abe")
             {
                 this.myOffice = "http://pabe.arh.noaa.gov/";
             }
-            else if (((str = this.tmp) != null) && (str == "bet"))
+            else if (this.tmp == "bet")
             {
                 this.myOffice = "http://pabe.arh.noaa.gov/";
             }
@@ -901,16 +896,15 @@ namespace ColorCombo
                 // GU or AS.
                 if (this.myRegion == "PR")
                 {
-                    string str;
-                    if (((str = this.tmp) != null) && (str == "hfo"))
+                    if (this.tmp == "hfo")
                     {
                         this.myOffice = "http://www.prh.noaa.gov/pr/hnl";
                     }
-                    else if (((str = this.tmp) != null) && (str == "gua"))
+                    else if (this.tmp == "gua")
                     {
                         this.myOffice = "http://www.prh.noaa.gov/pr/guam/";
                     }
-                    else if (((str = this.tmp) != null) && (str == "sam"))
+                    else if (this.tmp == "sam")
                     {
                         this.myOffice = "http://www.prh.noaa.gov/samoa/";
                     }
@@ -935,224 +929,223 @@ namespace ColorCombo
         private void GetMyRegion()
         {
             this.tmp = MySettings.myState;
-            string str;
-            if (((str = this.tmp) != null) && (str == "AL"))
+            if (this.tmp == "AL")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "AR"))
+            else if (this.tmp == "AR")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "FL"))
+            else if (this.tmp == "FL")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "GA"))
+            else if (this.tmp == "GA")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "LA"))
+            else if (this.tmp == "LA")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "MS"))
+            else if (this.tmp == "MS")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "NM"))
+            else if (this.tmp == "NM")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "OK"))
+            else if (this.tmp == "OK")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "PR"))
+            else if (this.tmp == "PR")
             {
                 // The state code PR is grouped with the Southern region, not with the "PR" region
                 // code used for HI, GU and AS.
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "TN"))
+            else if (this.tmp == "TN")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "TX"))
+            else if (this.tmp == "TX")
             {
                 this.myRegion = "SR";
             }
-            else if (((str = this.tmp) != null) && (str == "AZ"))
+            else if (this.tmp == "AZ")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "CA"))
+            else if (this.tmp == "CA")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "ID"))
+            else if (this.tmp == "ID")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "MT"))
+            else if (this.tmp == "MT")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "NV"))
+            else if (this.tmp == "NV")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "OR"))
+            else if (this.tmp == "OR")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "UT"))
+            else if (this.tmp == "UT")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "WA"))
+            else if (this.tmp == "WA")
             {
                 this.myRegion = "WR";
             }
-            else if (((str = this.tmp) != null) && (str == "AK"))
+            else if (this.tmp == "AK")
             {
                 this.myRegion = "AR";
             }
-            else if (((str = this.tmp) != null) && (str == "HI"))
+            else if (this.tmp == "HI")
             {
                 this.myRegion = "PR";
             }
-            else if (((str = this.tmp) != null) && (str == "GU"))
+            else if (this.tmp == "GU")
             {
                 this.myRegion = "PR";
             }
-            else if (((str = this.tmp) != null) && (str == "AS"))
+            else if (this.tmp == "AS")
             {
                 this.myRegion = "PR";
             }
-            else if (((str = this.tmp) != null) && (str == "ME"))
+            else if (this.tmp == "ME")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "MD"))
+            else if (this.tmp == "MD")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "MA"))
+            else if (this.tmp == "MA")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "NY"))
+            else if (this.tmp == "NY")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "NJ"))
+            else if (this.tmp == "NJ")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "NC"))
+            else if (this.tmp == "NC")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "OH"))
+            else if (this.tmp == "OH")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "PA"))
+            else if (this.tmp == "PA")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "SC"))
+            else if (this.tmp == "SC")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "VT"))
+            else if (this.tmp == "VT")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "VA"))
+            else if (this.tmp == "VA")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "WV"))
+            else if (this.tmp == "WV")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "CT"))
+            else if (this.tmp == "CT")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "RI"))
+            else if (this.tmp == "RI")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "NH"))
+            else if (this.tmp == "NH")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "DE"))
+            else if (this.tmp == "DE")
             {
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "DC"))
+            else if (this.tmp == "DC")
             {
                 // DC is given an Eastern region entry to match the "lwx" code that GetNOAAoffice
                 // uses for DC.
                 this.myRegion = "ER";
             }
-            else if (((str = this.tmp) != null) && (str == "CO"))
+            else if (this.tmp == "CO")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "IL"))
+            else if (this.tmp == "IL")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "IN"))
+            else if (this.tmp == "IN")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "IA"))
+            else if (this.tmp == "IA")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "KS"))
+            else if (this.tmp == "KS")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "KY"))
+            else if (this.tmp == "KY")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "MI"))
+            else if (this.tmp == "MI")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "MN"))
+            else if (this.tmp == "MN")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "MO"))
+            else if (this.tmp == "MO")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "NE"))
+            else if (this.tmp == "NE")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "ND"))
+            else if (this.tmp == "ND")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "SD"))
+            else if (this.tmp == "SD")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "WI"))
+            else if (this.tmp == "WI")
             {
                 this.myRegion = "CR";
             }
-            else if (((str = this.tmp) != null) && (str == "WY"))
+            else if (this.tmp == "WY")
             {
                 this.myRegion = "CR";
             }
