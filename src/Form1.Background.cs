@@ -381,7 +381,7 @@ namespace ColorCombo
             {
                 tmpstr = "0" + tmpstr;
             }
-            graphics.DrawString(tmpstr, myFont, brush, (float)MySettings.tempX, (float)MySettings.TempY);
+            graphics.DrawString(tmpstr, myFont, brush, MySettings.tempX, MySettings.TempY);
             graphics.Dispose();
             // The icon is built from a GDI handle that this method creates. The handle, the bitmap
             // and the brush are released after the icon is assigned, on every redraw.
@@ -414,7 +414,7 @@ namespace ColorCombo
             }
             // Local time at the saved location is UTC plus the stored hour, minute and day
             // offsets.
-            lct = DateTime.Now.ToUniversalTime().AddHours(Convert.ToInt32(MySettings.TimeZoneHour)).AddMinutes(Convert.ToInt32(MySettings.TineZoneMin)).AddDays(Convert.ToInt32(MySettings.TimeZoneDay));
+            lct = DateTime.Now.ToUniversalTime().AddHours(MySettings.TimeZoneHour).AddMinutes(MySettings.TineZoneMin).AddDays(MySettings.TimeZoneDay);
             notifyIcon1.Text = "Left Click for Popup Window" + Environment.NewLine + "Right Click for Main Window";
             lblLocalTime.Text = "Local Time " + lct.ToShortTimeString() + " in";
             label32.Text = MySettings.LocationName;

@@ -194,10 +194,8 @@ namespace ColorCombo
         /// </summary>
         private static int ConvertToCelsius(int myTemp)
         {
-            double number = 0.0;
-            // 0x20 is 32, the Fahrenheit freezing point offset, and it must be subtracted before
-            // scaling.
-            number = myTemp - 0x20;
+            // 32 is the Fahrenheit freezing point offset, and it must be subtracted before scaling.
+            double number = myTemp - 32;
             number /= 9.0;
             number *= 5.0;
             number = Math.Round(number, 0);

@@ -381,7 +381,7 @@ namespace ColorCombo
 			this.label20.AutoSize = true;
 			this.label20.Cursor = Cursors.Hand;
 			this.label20.Font = new Font("Microsoft Sans Serif", 8.25f, (FontStyle)(FontStyle.Bold), GraphicsUnit.Point, System.Convert.ToByte(0));
-			this.label20.ForeColor = Color.FromArgb(0, 0x66, 0xcc);
+			this.label20.ForeColor = Color.FromArgb(0, 102, 204);
 			this.label20.Location = new Point(67, 200);
 			this.label20.Margin = new Padding(4, 0, 4, 0);
 			this.label20.Name = "label20";

@@ -951,7 +951,7 @@ namespace ColorCombo
 			myTime = function.ExecCmd(MySettings.timePath, args);
 			// Conversion.Val reads the leading number from the tool output and yields 0 when none
 			// is found.
-			rise = Convert.ToDouble(Conversion.Val(myTime));
+			rise = Conversion.Val(myTime);
 			if(MySettings.statetimezone == "" || MySettings.statetimezone == null)
 			{
 				MySettings.statetimezone = "0";
@@ -971,16 +971,14 @@ namespace ColorCombo
 			if (Math.Abs(rise) >= 24) { span = TimeSpan.FromHours(span.TotalHours + 1); }
 			// The rise was worked out for the -5 zone; statetimezone hours move it to the place's
 			// zone, as SetMoon and SetMoonPic add the same setting.
-			span = span.Add(TimeSpan.FromHours(Convert.ToDouble(Convert.ToInt32(MySettings.statetimezone))));
+			span = span.Add(TimeSpan.FromHours(Convert.ToInt32(MySettings.statetimezone)));
 			// Today at the place, at the hour of the span; its minutes are added next.
 			DateTime t1 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc)).Date.AddHours(span.Hours);
-			t1 = t1.AddMinutes(Convert.ToDouble(span.Minutes));
+			t1 = t1.AddMinutes(span.Minutes);
 			String t1_tod;
 			// Only span.Hours above 12 count as PM, so an hour of exactly 12 is labelled AM.
 			if(span.Hours > 12) {t1 = t1.AddHours(-12); t1_tod = "PM"; }
 			else { t1_tod = "AM"; }
-			double frise = Math.Round(span.TotalHours,1);
-			double mm    = span.Minutes;
 			// The last two characters of the short time string are cut off, assuming the culture's
 			// format ends with a two-letter AM/PM marker.
 			String amrise = t1.ToShortTimeString().Substring(0, t1.ToShortTimeString().Length - 2);
@@ -996,18 +994,16 @@ namespace ColorCombo
 				{
 					time_zone = 23 + time_zone;
 				}
-			set = Convert.ToDouble(Conversion.Val(myTime));
+			set = Conversion.Val(myTime);
 			span = TimeSpan.FromHours(set);
 			if (span.TotalHours < 0) { span = TimeSpan.FromHours(set + 23.956); }
 			if (Math.Abs(set) >= 24) { span = TimeSpan.FromHours(span.TotalHours + 1); } 
 			// The set was worked out for the place's zone (nyc), so it is not moved again.
 			DateTime t2 = System.DateTime.UtcNow.AddHours(Convert.ToDouble(nyc)).Date.AddHours(span.Hours);
-			t2 = t2.AddMinutes(Convert.ToDouble(span.Minutes));
+			t2 = t2.AddMinutes(span.Minutes);
 			String t2_tod;
 			if (span.Hours > 12) { t2 = t2.AddHours(-12); t2_tod = "PM"; }
 			else { t2_tod = "AM"; }
-			double fset = Math.Round(span.TotalHours,1);
-			mm    = span.Minutes;
 			String amset = t2.ToShortTimeString().Substring(0, t2.ToShortTimeString().Length - 2);
 			MySettings.sunRise = t1_tod.Length == 0 ? amrise : amrise + " " + t1_tod;
 			MySettings.sunSet = t2_tod.Length == 0 ? amset : amset + " " + t2_tod;
@@ -1048,7 +1044,7 @@ namespace ColorCombo
 								tmp = (moon2.Hour).ToString() + ":" + (moon2.Minute).ToString() + ":" +
 								(moon2.Second).ToString();
 								threeClockNews("The " + ds.Tables[46].Rows[0]["mphase"] + " moon" +
-								" is full now," + Convert.ToString(moon2.ToUniversalTime().ToString()) + DateTime.Now.ToLongDateString() + " at " + tmp);
+								" is full now," + moon2.ToUniversalTime().ToString() + DateTime.Now.ToLongDateString() + " at " + tmp);
 							}
 							catch (Exception) { }
 						}
