@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Diagnostics;
 using System.Drawing;
 using System.Media;
@@ -1155,7 +1154,6 @@ namespace ColorCombo
         /// </summary>
         private void AddMenuColors()
         {
-            ArrayList list = new ArrayList();
             Type type = typeof(Color);
             PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
             foreach (PropertyInfo info in properties)
@@ -1169,9 +1167,6 @@ namespace ColorCombo
             // Shows the saved colour by name. This matches a list entry only when the saved colour
             // is a named colour.
             this.toolStripComboBox1.Text = MySettings.TempColor.Name;
-            list.Clear();
-            type = null;
-            properties = null;
         }
 
         private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
