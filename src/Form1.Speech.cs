@@ -658,7 +658,7 @@ namespace ColorCombo
       if (_cnt >= 10)
       {
         _cnt = 0;
-        AsyncCheckInternet();
+        CheckInternet();
         loadTemp();
       }        
 

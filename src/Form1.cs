@@ -142,7 +142,7 @@ namespace ColorCombo
 					MySettings.Save();
 				}
 			}
-			AsyncCheckInternet();
+			CheckInternet();
 			if (!System.IO.Directory.Exists(mySettingsPath))
 			{ System.IO.Directory.CreateDirectory(mySettingsPath); }
 			powerSave = false;
@@ -297,9 +297,8 @@ namespace ColorCombo
 				}
 		}
 
-		public void AsyncCheckInternet()
+		public void CheckInternet()
 		{
-			// Despite the name, this check runs synchronously on the UI thread during Form1_Load.
 			InternetConnection = IC.Connected();
 		}
 
