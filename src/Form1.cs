@@ -332,7 +332,7 @@ namespace ColorCombo
 		}
 		/// <summary>
 		/// Centres the label horizontally within a width of mObj and keeps its Y; e.g. width 300
-		/// and label 61 wide: 150 − 31 (30.5 rounded to even 30? Math.Round gives 30) = 120.
+		/// and a label 61 wide: 150 − 30 (Math.Round takes 30.5 to the even 30) = 120.
 		/// </summary>
 		private static void MoveLabel(System.Windows.Forms.Label mLbl, int mObj)
 		{
